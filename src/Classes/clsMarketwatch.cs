@@ -817,7 +817,7 @@ namespace WindowsApplication.Classes
 
 
 
-        private static void doLogin()
+        public static void doLogin()
         {
 
             try

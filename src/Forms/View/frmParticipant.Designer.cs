@@ -16,7 +16,7 @@ namespace WindowsApplication.Forms.View
      
         private void customiseToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            WindowsApplication.Forms.View.frmCustomize partici = new WindowsApplication.Forms.View.frmCustomize();
+            WindowsApplication.Forms.frmCustomize partici = new WindowsApplication.Forms.frmCustomize();
             partici.Show();
 
 
