@@ -98,9 +98,6 @@ namespace Telerik.WinControls.UI
         public bool ShowImageInEditorArea { get; set; }
         public new event PositionChangedEventHandler SelectedIndexChanged;
 
-        /// <summary>Shows the given text as the chosen entry (Text then reads it back).</summary>
-        public new string SelectedText { set { Text = value; } }
-
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
