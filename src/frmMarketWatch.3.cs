@@ -8,8 +8,6 @@ using WindowsApplication.Classes;
 using WindowsApplication.Forms.Order;
 using System.Collections.Generic;
 using Telerik.WinControls.UI;
-using WindowsApplication.Dataset.MarketWatch;
-using WindowsApplication.Dataset.ScripMasterDataset;
 using WindowsApplication.UserControls;
 
 namespace WindowsApplication
@@ -403,7 +401,7 @@ namespace WindowsApplication
                     {
                         string strLine = nextLine;
                         string[] splitColumns = strLine.Split(new char[] { '\t' });
-                        tblMarketWatchDataTable currTable = WindowsApplication.Classes.clsMarketwatch.dsMarketwatch.tblMarketWatch;
+                        Dataset.MarketWatch.tblMarketWatchDataTable currTable = WindowsApplication.Classes.clsMarketwatch.dsMarketwatch.tblMarketWatch;
                         System.Data.DataRow row = currTable.NewRow();
                         row.BeginEdit();
                         // The loop stops before the last element. Each line ends with a tab, so
@@ -581,12 +579,12 @@ namespace WindowsApplication
         {
             try
             {
-                foreach (tblExchangeRow dRow in clsMarketwatch.dtExchangeMasterBook)
+                foreach (Dataset.ScripMasterDataset.tblExchangeRow dRow in clsMarketwatch.dtExchangeMasterBook)
                 {
-                    tblScripMasterDataTable currTable = (tblScripMasterDataTable)clsMarketwatch.scripMaster[dRow.excExchangeCode];
+                    Dataset.ScripMasterDataset.tblScripMasterDataTable currTable = (Dataset.ScripMasterDataset.tblScripMasterDataTable)clsMarketwatch.scripMaster[dRow.excExchangeCode];
                     if (currTable != null)
                     {
-                        foreach (tblScripMasterRow row in currTable.Rows)
+                        foreach (Dataset.ScripMasterDataset.tblScripMasterRow row in currTable.Rows)
                         {
                             string scripCode = "";
                             string scripName = "";

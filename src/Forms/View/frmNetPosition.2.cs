@@ -89,8 +89,8 @@ namespace WindowsApplication.Forms.View
         {
             try
             {
-                DatasetAdmin.DataSetNetPosition.NetPositionDataTable tblNetPosition = new DatasetAdmin.DataSetNetPosition.NetPositionDataTable();
-                DatasetAdmin.DataSetNetPosition.NetPositionRow dr;
+                WindowsApplication.Dataset.DataSetNetPosition.NetPositionDataTable tblNetPosition = new WindowsApplication.Dataset.DataSetNetPosition.NetPositionDataTable();
+                WindowsApplication.Dataset.DataSetNetPosition.NetPositionRow dr;
 
                 // Buy trades are grouped per client, scrip code and scrip name, and the average is
                 // weighted by quantity: buying 100 at 10 and 50 at 13 gives 150 shares at (1000 +
@@ -147,7 +147,7 @@ namespace WindowsApplication.Forms.View
                     // table's primary key must be those two columns. Scrip name is not part of the
                     // key, so a sell group whose name differs from the buy group's for the same
                     // key is merged into the buy row.
-                    dr = (DatasetAdmin.DataSetNetPosition.NetPositionRow) tblNetPosition.Rows.Find(new string[] { dtBuyTrade.ClientCode, dtBuyTrade.ScripCode });
+                    dr = (WindowsApplication.Dataset.DataSetNetPosition.NetPositionRow) tblNetPosition.Rows.Find(new string[] { dtBuyTrade.ClientCode, dtBuyTrade.ScripCode });
                     if (dr == null)
                     {
                         dr = tblNetPosition.NewNetPositionRow();
@@ -194,7 +194,7 @@ namespace WindowsApplication.Forms.View
                     }
                 }
 
-                foreach (DatasetAdmin.DataSetNetPosition.NetPositionRow dr1 in tblNetPosition.Rows)
+                foreach (WindowsApplication.Dataset.DataSetNetPosition.NetPositionRow dr1 in tblNetPosition.Rows)
                 {
                     // The form must have been opened with a frmNORMETECClientver as its owner;
                     // otherwise the cast or the call throws, and the exception is only logged,
