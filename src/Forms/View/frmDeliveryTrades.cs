@@ -11,7 +11,7 @@ namespace WindowsApplication.Forms.View
     using WindowsApplication.Dataset;
     using WindowsApplication.Forms.ContexMenuForm;
     using WindowsApplication.Properties;
-    using WindowsApplication.NORMETECServer;
+    using WindowsApplication.VOTSServer;
     using Xceed.Grid;
     using DataRow = Xceed.Grid.DataRow;
 
@@ -177,7 +177,7 @@ namespace WindowsApplication.Forms.View
 
         private void fetchTradesFromServer()
         {
-            TradesDataset.tblTradesDataTable dataSource = clsMarketwatch.normetec.getDeliveryPending(clsMarketwatch.currUsername);
+            TradesDataset.tblTradesDataTable dataSource = clsMarketwatch.vots.getDeliveryPending(clsMarketwatch.currUsername);
             this.tblTradesBindingSource.DataSource = dataSource;
             // The owner is cast to frmNORMETECClientver without a check, so opening this form with
             // no owner or another owner type throws here before any totals are summed.

@@ -1,0 +1,119 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using WindowsApplication.Classes;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WindowsApplication.Tests
+{
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<AppFixture>
+    {
+    }
+
+    /// <summary>
+    /// Starts the stand-in server on loopback and the main window on its own UI thread, as the
+    /// program runs it, and logs in as a shipped user.
+    /// </summary>
+    public class AppFixture : IDisposable
+    {
+        public const string User = "trader1";
+        public frmVOTSClientver Main;
+        private readonly Process server;
+
+        public AppFixture()
+        {
+            string dir = Path.Combine(Path.GetDirectoryName(new Uri(typeof(AppFixture).Assembly.CodeBase).LocalPath),
+                "..", "..", "..", "..", "..", "stubs", "VOTSServer", "bin", "Debug", "net48");
+            server = Process.Start(new ProcessStartInfo("mono", "VOTSServer.exe")
+            {
+                WorkingDirectory = dir,
+                UseShellExecute = false,
+                RedirectStandardInput = true
+            });
+            WaitFor(() => PortOpen(8060) && PortOpen(8061));
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread ui = new Thread(() =>
+            {
+                Main = new frmVOTSClientver();
+                Main.Load += (s, e) => ready.Set();
+                Application.Run(Main);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            ready.WaitOne();
+            Login(User);
+        }
+
+        public void Login(string password)
+        {
+            Main.login(User, password).Join();
+        }
+
+        /// <summary>Types a command on the server's console.</summary>
+        public void ServerCommand(string command)
+        {
+            server.StandardInput.WriteLine(command);
+        }
+
+        public T OnUi<T>(Func<T> f)
+        {
+            return (T)Main.Invoke(f);
+        }
+
+        public void OnUi(Action a)
+        {
+            Main.Invoke(a);
+        }
+
+        public string StatusMessage
+        {
+            get { return OnUi(() => Main.Controls.OfType<StatusStrip>().Single().Items["lblMessage"].Text); }
+        }
+
+        public static void WaitFor(Func<bool> condition, int timeoutMs = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Thread.Sleep(50);
+            }
+        }
+
+        private static bool PortOpen(int port)
+        {
+            try
+            {
+                using (TcpClient c = new TcpClient("127.0.0.1", port))
+                {
+                    return true;
+                }
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
+        public void Dispose()
+        {
+            clsMarketwatch.isLoginDoneOnce = false;
+            try
+            {
+                Main.Invoke(new Action(Main.Close));
+            }
+            catch (Exception)
+            {
+            }
+            server.Kill();
+        }
+    }
+}
