@@ -128,8 +128,20 @@ namespace WindowsApplication
             if (lastBroadcastTick != DateTime.MinValue)
             {
                 bool live = (DateTime.Now - lastBroadcastTick).TotalSeconds < 10;
-                lblBroadcast.Text = "Broadcast: " + (live ? "Live" : "Idle") + " " + lastBroadcastTick.ToLongTimeString();
+                lblBroadcast.Text = "Broadcast: " + (live ? "Live" : "Lost") + " " + lastBroadcastTick.ToLongTimeString();
                 lblBroadcast.ForeColor = live ? clsConst.statusColors.success : clsConst.statusColors.failure;
+                if (!live)
+                {
+                    // Mono's duplex channels stay Opened when the server goes away, so their
+                    // Closed/Faulted handlers never run: a silent broadcast aborts both links,
+                    // which raises Closed and starts clsMarketwatch's own auto reconnect.
+                    lastBroadcastTick = DateTime.MinValue;
+                    new Thread(() =>
+                    {
+                        clsMarketwatch.votsBroadcast.Abort();
+                        clsMarketwatch.vots.Abort();
+                    }) { IsBackground = true }.Start();
+                }
             }
         }
 
