@@ -29,8 +29,11 @@ namespace WindowsApplication.Tests
 
         public AppFixture()
         {
-            string dir = Path.Combine(Path.GetDirectoryName(new Uri(typeof(AppFixture).Assembly.CodeBase).LocalPath),
-                "..", "..", "..", "..", "..", "stubs", "VOTSServer", "bin", "Debug", "net48");
+            string output = Path.GetDirectoryName(new Uri(typeof(AppFixture).Assembly.CodeBase).LocalPath);
+            // The windows read Application.StartupPath\Profiles, which under a test run is the test
+            // host's folder: it is pointed at the program's own Profiles in the output folder.
+            Process.Start("ln", "-sfn \"" + Path.Combine(output, "Profiles") + "\" \"" + Path.Combine(Application.StartupPath, "Profiles") + "\"").WaitForExit();
+            string dir = Path.Combine(output, "..", "..", "..", "..", "..", "stubs", "VOTSServer", "bin", "Debug", "net48");
             server = Process.Start(new ProcessStartInfo("mono", "VOTSServer.exe")
             {
                 WorkingDirectory = dir,
