@@ -55,7 +55,11 @@ namespace Xceed.Grid
                 e.CellStyle.BackColor = Pick(cell.BackColor, row.BackColor, BackColor);
                 e.CellStyle.ForeColor = Pick(cell.ForeColor, row.ForeColor, ForeColor);
             };
-            view.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) CellAt(e.RowIndex, e.ColumnIndex).OnDoubleClick(e); };
+            view.CellDoubleClick += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                    CellAt(e.RowIndex, e.ColumnIndex).OnDoubleClick(e);
+            };
             view.MouseDown += (s, e) => CellAt(e.Location)?.OnMouse(e, 0);
             view.MouseMove += (s, e) => CellAt(e.Location)?.OnMouse(e, 1);
             view.MouseUp += (s, e) => CellAt(e.Location)?.OnMouse(e, 2);
@@ -243,7 +247,9 @@ namespace Xceed.Grid
         {
             if (a == null || b == null)
                 return (a == null ? 0 : 1) - (b == null ? 0 : 1);
-            return a.GetType() == b.GetType() && a is IComparable ? ((IComparable)a).CompareTo(b) : string.CompareOrdinal(a.ToString(), b.ToString());
+            if (a.GetType() == b.GetType() && a is IComparable)
+                return ((IComparable)a).CompareTo(b);
+            return string.CompareOrdinal(a.ToString(), b.ToString());
         }
 
         DataRow NewRow()
@@ -251,7 +257,10 @@ namespace Xceed.Grid
             DataRow row = new DataRow { grid = this };
             CellList template = DataRowTemplate?.Cells;
             for (int i = 0; i < Columns.Count; i++)
-                row.Cells.Add(new DataCell { grid = this, column = Columns[i], ParentRow = row, template = template != null && i < template.Count ? template[i] : null });
+            {
+                Cell from = template != null && i < template.Count ? template[i] : null;
+                row.Cells.Add(new DataCell { grid = this, column = Columns[i], ParentRow = row, template = from });
+            }
             return row;
         }
 
@@ -337,7 +346,7 @@ namespace Xceed.Grid
         internal void AddColumn(Column column)
         {
             order.Add(column);
-            view.Columns.Add(new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.NotSortable, MinimumWidth = 2 });
+            view.Columns.Add(new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.NotSortable });
             ShowColumns();
         }
 
@@ -356,7 +365,7 @@ namespace Xceed.Grid
             {
                 DataGridViewColumn slot = view.Columns[k];
                 slot.HeaderText = order[k].Title;
-                slot.Width = Math.Max(order[k].width, 2);
+                slot.Width = Math.Max(order[k].width, slot.MinimumWidth);
                 slot.Visible = order[k].Visible;
             }
             Repaint();
