@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
 using WindowsApplication.Classes;
@@ -132,10 +133,13 @@ namespace WindowsApplication
                 lblBroadcast.ForeColor = live ? clsConst.statusColors.success : clsConst.statusColors.failure;
                 if (!live)
                 {
-                    // Mono's duplex channels stay Opened when the server goes away, so their
-                    // Closed/Faulted handlers never run: a silent broadcast aborts both links,
-                    // which raises Closed and starts clsMarketwatch's own auto reconnect.
                     lastBroadcastTick = DateTime.MinValue;
+                }
+                // Mono's duplex channels stay Opened when the server goes away, so their
+                // Closed/Faulted handlers never run: a silent broadcast on an open link aborts both
+                // links, which raises Closed and starts clsMarketwatch's own auto reconnect.
+                if (!live && clsMarketwatch.votsBroadcast.State == CommunicationState.Opened)
+                {
                     new Thread(() =>
                     {
                         clsMarketwatch.votsBroadcast.Abort();

@@ -34,13 +34,14 @@ namespace WindowsApplication.Tests
             // host's folder: it is pointed at the program's own Profiles in the output folder.
             Process.Start("ln", "-sfn \"" + Path.Combine(output, "Profiles") + "\" \"" + Path.Combine(Application.StartupPath, "Profiles") + "\"").WaitForExit();
             string dir = Path.Combine(output, "..", "..", "..", "..", "..", "stubs", "VOTSServer", "bin", "Debug", "net48");
-            server = Process.Start(new ProcessStartInfo("mono", "VOTSServer.exe")
+            server = Process.Start(new ProcessStartInfo("mono", "VOTSServer.exe 18060 18061")
             {
                 WorkingDirectory = dir,
                 UseShellExecute = false,
                 RedirectStandardInput = true
             });
-            WaitFor(() => PortOpen(8060) && PortOpen(8061));
+            WaitFor(() => PortOpen(18060) && PortOpen(18061));
+            Properties.Settings.Default.LiveServerPort = 18060;
             ManualResetEvent ready = new ManualResetEvent(false);
             Thread ui = new Thread(() =>
             {
