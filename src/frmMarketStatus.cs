@@ -5,9 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using WindowsApplication.Forms;
-using NORMETEC;
-using NORMETEC.UI.Forms;
-using NORMETEC.UI.Service;
 
 namespace WindowsApplication
 {

@@ -19,10 +19,6 @@ namespace WindowsApplication
 {
     public partial class frmMarketWatch : Telerik.WinControls.UI.RadForm
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         private ToolStripMenuItem gridToolStripMenuItem;
         private ToolStripMenuItem titleBarToolStripMenuItem;
         private BindingSource marketWatchBindingSource;
@@ -153,11 +149,12 @@ namespace WindowsApplication
                 {
                     clsMarketwatch.dsMarketwatch = new Dataset.MarketWatch();
                     clsMarketwatch.dsMarketwatch.ReadXml(Application.StartupPath + "\\Profiles\\MarketWatch.pro");
-                    // The binding source must point at the new dataset before installScrips, so
-                    // the grid rows exist to be indexed.
-                    marketWatchBindingSource.DataSource = clsMarketwatch.dsMarketwatch;
-                    installScrips();
                 }
+                // The grid always shows clsMarketwatch.dsMarketwatch, the dataset that insert,
+                // drag and drop and Save Portfolio work on. The binding source must point at it
+                // before installScrips, so the grid rows exist to be indexed.
+                marketWatchBindingSource.DataSource = clsMarketwatch.dsMarketwatch;
+                installScrips();
 
                 // Filling Callback delegate structure
                 currDelegate = new clsMarketwatch.updatePriceDelegate(this.updatePrice);
@@ -274,6 +271,14 @@ namespace WindowsApplication
                     {
                         foreach (DataCell cell in row.Cells)
                         {
+                            // Each run visits every row, so a handler is removed before it is
+                            // added; otherwise a row would get one more of each per run.
+                            cell.MouseDown -= grdMarketWatch_MouseDown;
+                            cell.DoubleClick -= grdMarketWatch_DoubleClick;
+                            cell.MouseUp -= grdMarketWatch_MouseUp;
+                            cell.MouseMove -= grdMarketWatch_MouseMove;
+                            cell.DragOver -= grdMarketWatch_DragOver;
+                            cell.DragDrop -= grdMarketWatch_DragDrop;
                             cell.AllowDrop = true;
                             cell.MouseDown += grdMarketWatch_MouseDown;
                             cell.DoubleClick += grdMarketWatch_DoubleClick;

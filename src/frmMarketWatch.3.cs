@@ -10,24 +10,12 @@ using System.Collections.Generic;
 using Telerik.WinControls.UI;
 using WindowsApplication.Dataset.MarketWatch;
 using WindowsApplication.Dataset.ScripMasterDataset;
-using WindowsApplication.UserControls;
 
 namespace WindowsApplication
 {
     public partial class frmMarketWatch : RadForm
     {
-        private GridControl grdMarketWatch;
-
         #region Marketwatch Logic
-
-        //Declare Delegates
-        private clsMarketwatch.updatePriceDelegate currDelegate = null;
-        private clsMarketwatch.updateBuyPriceDelegate currBuyDelegate = null;
-        private clsMarketwatch.updateSellPriceDelegate currSellDelegate = null;
-        private clsMarketwatch.updateLastTradePriceDelegate currLastTradePriceDelegate = null;
-        private clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate = null;
-
-
 
         public void updateSellPrice(string scripCode, long sellQty, decimal sellPrice, DateTime lastUpdateTime)
         {

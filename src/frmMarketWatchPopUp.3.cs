@@ -13,6 +13,231 @@ namespace WindowsApplication
 {
     public partial class frmMarketWatchPopUp : Form
     {
+        public frmMarketWatchPopUp()
+        {
+            // The key is set before InitializeComponent creates the grid.
+            Licenser.LicenseKey = "YOUR-XCEED-GRID-LICENSE-KEY";
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows the market watch's own scrips: the grid is bound to the shared dataset that the
+        /// market watch fills and saves, and AddingDataRow indexes each row as the grid adds it.
+        /// </summary>
+        private void frmMarketWatchPopUp_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                grdMarketWatchPopUp.Columns["Last Update Time"].FormatSpecifier = "T";
+                scripFinder = new System.Collections.Hashtable();
+                this.FormClosing += new FormClosingEventHandler(frmMarketWatchPopUp_FormClosing);
+                grdMarketWatchPopUp.AddingDataRow += new AddingDataRowEventHandler(grdMarketWatch_AddingDataRow);
+
+                Dataset.Profile.tblColumnProfileDataTable readProfile = profile.tblColumnProfile;
+                readProfile.Rows.Clear();
+                readProfile.ReadXml(Application.StartupPath + "\\Profiles\\MarketWatch.col");
+                foreach (Dataset.Profile.tblColumnProfileRow colRows in readProfile.Rows)
+                {
+                    grdMarketWatchPopUp.Columns[colRows.colId].VisibleIndex = colRows.colPos;
+                    grdMarketWatchPopUp.Columns[colRows.colId].Visible = colRows.colVisible;
+                }
+
+                marketWatchBindingSource.DataSource = clsMarketwatch.dsMarketwatch;
+
+                // This form has no updatePrice, so four of the five feeds are registered.
+                currBuyDelegate = new clsMarketwatch.updateBuyPriceDelegate(this.updateBuyPrice);
+                clsMarketwatch.marketWatchBuyList.Add(currBuyDelegate);
+
+                currSellDelegate = new clsMarketwatch.updateSellPriceDelegate(this.updateSellPrice);
+                clsMarketwatch.marketWatchSellList.Add(currSellDelegate);
+
+                currLastTradePriceDelegate = new clsMarketwatch.updateLastTradePriceDelegate(this.updateLastTradedPrice);
+                clsMarketwatch.marketWatchLastTradedPriceList.Add(currLastTradePriceDelegate);
+
+                currBuySellDelegate = new clsMarketwatch.updateBuySellPriceDelegate(this.updateBuySellPrice);
+                clsMarketwatch.marketWatchBuySellList.Add(currBuySellDelegate);
+
+                foreach (DataBoundColumn col in grdMarketWatchPopUp.Columns)
+                {
+                    col.Width = col.GetFittedWidth();
+                }
+                curSize = this.ClientSize;
+
+                gridToolStripMenuItem.Checked = false;
+                gridToolStripMenuItem_Click(sender, e);
+            }
+            catch (Exception exp)
+            {
+                clsLogFile.toLog(exp.ToString());
+            }
+        }
+
+        private void grdMarketWatch_DoubleClick(object sender, EventArgs e)
+        {
+            try
+            {
+                DataRow thisRow = (DataRow)grdMarketWatchPopUp.SelectedRows[0];
+                string scripCode = thisRow.Cells["Scrip Code"].GetDisplayText().ToUpper();
+                if (scripCode != "")
+                {
+                    Boolean isAllowedTrade = Boolean.Parse(thisRow.Cells["Allow Trade"].Value.ToString());
+                    if (isAllowedTrade)
+                    {
+                        string scripName = thisRow.Cells["Scrip Name"].GetDisplayText().ToUpper();
+                        string currExchange = thisRow.Cells["Exchange"].GetDisplayText().ToUpper();
+                        Decimal currBuyPrice = Decimal.Parse(thisRow.Cells["Buy Price"].Value.ToString());
+                        Decimal currSellPrice = Decimal.Parse(thisRow.Cells["Sell Price"].Value.ToString());
+                        // Owned by this window, so the order entry stays above it while it is on top.
+                        new Forms.Order.frmEasyOrderEntry(scripCode, scripName, currExchange,
+                                                          currBuyPrice, currSellPrice, this.Handle).Show(this);
+                    }
+                    else
+                    {
+                        RadMessageBox.Show("Scrip is not allowed to trade");
+                    }
+                }
+            }
+            catch (Exception exp)
+            {
+                clsLogFile.toLog(exp.ToString());
+            }
+        }
+
+        private void sizeToFitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                foreach (DataBoundColumn col in grdMarketWatchPopUp.Columns)
+                {
+                    col.Width = col.GetFittedWidth();
+                }
+            }
+            catch (Exception exp)
+            {
+                clsLogFile.toLog(exp.ToString());
+            }
+        }
+
+        private void gridToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!gridToolStripMenuItem.Checked)
+                {
+                    grdMarketWatchPopUp.GridLineColor = Color.Transparent;
+                    grdMarketWatchPopUp.GridLineBackColor = Color.Transparent;
+                }
+                else
+                {
+                    grdMarketWatchPopUp.GridLineColor = Settings.Default.MarketWatchColor;
+                    grdMarketWatchPopUp.GridLineBackColor = Settings.Default.MarketWatchColor;
+                }
+            }
+            catch (Exception exp)
+            {
+                clsLogFile.toLog(exp.ToString());
+            }
+        }
+
+        private void fontToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                FontDialog fd = new FontDialog();
+                fd.Font = Settings.Default.MarketWatchPopUpFont;
+                if (fd.ShowDialog() == DialogResult.OK)
+                {
+                    Settings.Default.MarketWatchPopUpFont = fd.Font;
+                    Settings.Default.Save();
+                }
+                grdMarketWatchPopUp.Font = Settings.Default.MarketWatchPopUpFont;
+            }
+            catch (Exception exp)
+            {
+                clsLogFile.toLog(exp.ToString());
+            }
+        }
+
+        private void backColorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ColorDialog fd = new ColorDialog();
+                fd.Color = Settings.Default.MarketWatchBackColor;
+                if (fd.ShowDialog() == DialogResult.OK)
+                {
+                    Settings.Default.MarketWatchBackColor = fd.Color;
+                    Settings.Default.Save();
+                }
+                grdMarketWatchPopUp.BackColor = Settings.Default.MarketWatchBackColor;
+            }
+            catch (Exception exp)
+            {
+                clsLogFile.toLog(exp.ToString());
+            }
+        }
+
+        private void foreColorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ColorDialog fd = new ColorDialog();
+                fd.Color = Settings.Default.MarketWatchColor;
+                if (fd.ShowDialog() == DialogResult.OK)
+                {
+                    Settings.Default.MarketWatchColor = fd.Color;
+                    Settings.Default.Save();
+                }
+                grdMarketWatchPopUp.ForeColor = Settings.Default.MarketWatchColor;
+            }
+            catch (Exception exp)
+            {
+                clsLogFile.toLog(exp.ToString());
+            }
+        }
+
+        private void titleBarToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (titleBarToolStripMenuItem.Checked)
+                {
+                    this.ControlBox = true;
+                    this.Text = "Market Watch";
+                }
+                else
+                {
+                    this.ControlBox = false;
+                    this.Text = String.Empty;
+                }
+            }
+            catch (Exception exp)
+            {
+                clsLogFile.toLog(exp.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Scales the grid's font by the change in window height since the font was last scaled
+        /// (since Load the first time), so the rows fill a maximised window and shrink back after.
+        /// </summary>
+        private void autoScaleFont()
+        {
+            try
+            {
+                if (curSize.Height > 0 && this.ClientSize.Height > 0 && curSize.Height != this.ClientSize.Height)
+                {
+                    Font oldFont = grdMarketWatchPopUp.Font;
+                    grdMarketWatchPopUp.Font = new Font(oldFont.FontFamily, oldFont.Size * this.ClientSize.Height / curSize.Height, oldFont.Style);
+                }
+                curSize = this.ClientSize;
+            }
+            catch (Exception exp)
+            {
+                clsLogFile.toLog(exp.ToString());
+            }
+        }
+
         /// <summary>
         /// Reads each cell's old value before overwriting it, so the trend colour compares previous
         /// against new. Swapping the two lines would always compare equal values and keep the old
@@ -168,16 +393,17 @@ namespace WindowsApplication
             mySize = new Size();
             myPosition = new Point();
 
-            mySize.Width = Width;
-            mySize.Height = Height;
-            myPosition.X = Top;
-            myPosition.Y = Left;
+            // The size is the client size, which the designer binds to MarketWatchPopUpSize.
+            mySize.Width = ClientSize.Width;
+            mySize.Height = ClientSize.Height;
+            myPosition.X = Left;
+            myPosition.Y = Top;
 
             
             // Size and position are saved on every close and take effect when the window is next
             // opened.
-            Properties.Settings.Default.MarketwatchPopUpSize = mySize;
-            Properties.Settings.Default.MarketwatchPopUpPosition = myPosition;
+            Properties.Settings.Default.MarketWatchPopUpSize = mySize;
+            Properties.Settings.Default.MarketWatchPopUpPosition = myPosition;
             Properties.Settings.Default.Save();
         }
 
@@ -454,6 +680,7 @@ namespace WindowsApplication
             else
             {
                 this.WindowState = FormWindowState.Normal;
+                autoScaleFont();
             }
         }
 

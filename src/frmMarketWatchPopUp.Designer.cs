@@ -2,6 +2,11 @@ namespace WindowsApplication
 {
     public partial class frmMarketWatchPopUp : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

@@ -2479,6 +2479,13 @@ namespace WindowsApplication
         /// null.
         /// </summary>
         private string lastSearchString;
+        /// <summary>
+        /// Maps a scrip code to its grid DataRow. The update methods use it to find the row for an
+        /// incoming quote.
+        /// </summary>
+        private System.Collections.Hashtable scripFinder = new System.Collections.Hashtable();
+        private Point m_mouseLocation = Point.Empty;
+        private bool isClosing = false;
 
     }
 }

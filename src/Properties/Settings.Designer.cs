@@ -1129,36 +1129,12 @@ namespace WindowsApplication.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("40, 40")]
-        public global::System.Drawing.Point MarketwatchPopUpPosition {
-            get {
-                return ((global::System.Drawing.Point)(this["MarketwatchPopUpPosition"]));
-            }
-            set {
-                this["MarketwatchPopUpPosition"] = value;
-            }
-        }
-        
-        [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("40, 40")]
         public global::System.Drawing.Point MarketWatchPopUpPosition {
             get {
                 return ((global::System.Drawing.Point)(this["MarketWatchPopUpPosition"]));
             }
             set {
                 this["MarketWatchPopUpPosition"] = value;
-            }
-        }
-        
-        [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("820, 420")]
-        public global::System.Drawing.Size MarketwatchPopUpSize {
-            get {
-                return ((global::System.Drawing.Size)(this["MarketwatchPopUpSize"]));
-            }
-            set {
-                this["MarketwatchPopUpSize"] = value;
             }
         }
         

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WindowsApplication.Classes.VOTSWebReference;
 using WindowsApplication.Classes;
 
 namespace WindowsApplication.Forms.Market
@@ -160,16 +159,13 @@ namespace WindowsApplication.Forms.Market
             // bottom in one column.
             lbBuyPrice.MultiColumn = false;
             lbBuyPrice.Items.Clear();
-            // Each row is an N2 price followed by a quantity, both left-padded. PadLeft(21 - len)
-            // makes the total width shrink as the text grows. For example, "1,234.50" (8 chars)
-            // pads to 13, and "500" (3 chars) pads to 18. Text longer than 21 chars makes the
-            // width negative, and PadLeft throws ArgumentOutOfRangeException.
+            // Each row is an N2 price followed by a quantity, each right-aligned in 21 characters.
             lbBuyPrice.Items.AddRange(new object[]{
-            Math.Round(buyPrice1,2).ToString("N2").PadLeft(21-Math.Round(buyPrice1,2).ToString("N2").Length) + buyQty1.ToString().PadLeft(21-buyQty1.ToString().Length),
-            Math.Round(buyPrice2,2).ToString("N2").PadLeft(21-Math.Round(buyPrice2,2).ToString("N2").Length) + buyQty2.ToString().PadLeft(21-buyQty2.ToString().Length),
-            Math.Round(buyPrice3,2).ToString("N2").PadLeft(21-Math.Round(buyPrice3,2).ToString("N2").Length) + buyQty3.ToString().PadLeft(21-buyQty3.ToString().Length),
-            Math.Round(buyPrice4,2).ToString("N2").PadLeft(21-Math.Round(buyPrice4,2).ToString("N2").Length) + buyQty4.ToString().PadLeft(21-buyQty4.ToString().Length),
-            Math.Round(buyPrice5,2).ToString("N2").PadLeft(21-Math.Round(buyPrice5,2).ToString("N2").Length) + buyQty5.ToString().PadLeft(21-buyQty5.ToString().Length)});
+            Math.Round(buyPrice1,2).ToString("N2").PadLeft(21) + buyQty1.ToString().PadLeft(21),
+            Math.Round(buyPrice2,2).ToString("N2").PadLeft(21) + buyQty2.ToString().PadLeft(21),
+            Math.Round(buyPrice3,2).ToString("N2").PadLeft(21) + buyQty3.ToString().PadLeft(21),
+            Math.Round(buyPrice4,2).ToString("N2").PadLeft(21) + buyQty4.ToString().PadLeft(21),
+            Math.Round(buyPrice5,2).ToString("N2").PadLeft(21) + buyQty5.ToString().PadLeft(21)});
 
 
             // Same layout as the buy ladder. Here Items is cleared before the settings are
@@ -181,11 +177,11 @@ namespace WindowsApplication.Forms.Market
             lbSellPrice.HorizontalExtent = 0;
             lbSellPrice.MultiColumn = false;
             lbSellPrice.Items.AddRange(new object[]{
-            Math.Round(sellPrice1,2).ToString("N2").PadLeft(21-Math.Round(sellPrice1,2).ToString("N2").Length) + sellQty1.ToString().PadLeft(21-sellQty1.ToString().Length),
-            Math.Round(sellPrice2,2).ToString("N2").PadLeft(21-Math.Round(sellPrice2,2).ToString("N2").Length) + sellQty2.ToString().PadLeft(21-sellQty2.ToString().Length),
-            Math.Round(sellPrice3,2).ToString("N2").PadLeft(21-Math.Round(sellPrice3,2).ToString("N2").Length) + sellQty3.ToString().PadLeft(21-sellQty3.ToString().Length),
-            Math.Round(sellPrice4,2).ToString("N2").PadLeft(21-Math.Round(sellPrice4,2).ToString("N2").Length) + sellQty4.ToString().PadLeft(21-sellQty4.ToString().Length),
-            Math.Round(sellPrice5,2).ToString("N2").PadLeft(21-Math.Round(sellPrice5,2).ToString("N2").Length) + sellQty5.ToString().PadLeft(21-sellQty5.ToString().Length)});
+            Math.Round(sellPrice1,2).ToString("N2").PadLeft(21) + sellQty1.ToString().PadLeft(21),
+            Math.Round(sellPrice2,2).ToString("N2").PadLeft(21) + sellQty2.ToString().PadLeft(21),
+            Math.Round(sellPrice3,2).ToString("N2").PadLeft(21) + sellQty3.ToString().PadLeft(21),
+            Math.Round(sellPrice4,2).ToString("N2").PadLeft(21) + sellQty4.ToString().PadLeft(21),
+            Math.Round(sellPrice5,2).ToString("N2").PadLeft(21) + sellQty5.ToString().PadLeft(21)});
 
 
             lblHighValue.Text = Math.Round(High, 2).ToString();
