@@ -72,11 +72,115 @@ namespace WindowsApplication
             this.mnuExit.Name = "mnuExit";
             this.mnuExit.Text = "E&xit";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
+            this.mnuAddScrip = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMarketWatch = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMarketWatchPopUp = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMarketPicture = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSnapQuote = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMarketStatus = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMarketMovement = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMostActiveSecurities = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTopGainersLosers = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuIndexInformation = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBSEAuctionInquiry = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNSEAuctionInquiry = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuFilteredProfileWatch = new System.Windows.Forms.ToolStripMenuItem();
             // 
             // mnuMarket
             // 
+            this.mnuMarket.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuAddScrip,
+            this.mnuMarketWatch,
+            this.mnuMarketWatchPopUp,
+            this.mnuMarketPicture,
+            this.mnuSnapQuote,
+            this.mnuMarketStatus,
+            this.mnuMarketMovement,
+            this.mnuMostActiveSecurities,
+            this.mnuTopGainersLosers,
+            this.mnuIndexInformation,
+            this.mnuBSEAuctionInquiry,
+            this.mnuNSEAuctionInquiry,
+            this.mnuFilteredProfileWatch});
             this.mnuMarket.Name = "mnuMarket";
             this.mnuMarket.Text = "&Market";
+            // 
+            // mnuAddScrip
+            // 
+            this.mnuAddScrip.Name = "mnuAddScrip";
+            this.mnuAddScrip.Text = "&Add Scrip";
+            // 
+            // mnuMarketWatch
+            // 
+            this.mnuMarketWatch.Name = "mnuMarketWatch";
+            this.mnuMarketWatch.Text = "Market &Watch";
+            this.mnuMarketWatch.Click += new System.EventHandler(this.mnuMarketWatch_Click);
+            // 
+            // mnuMarketWatchPopUp
+            // 
+            this.mnuMarketWatchPopUp.Name = "mnuMarketWatchPopUp";
+            this.mnuMarketWatchPopUp.Text = "Market Watch &Pop Up";
+            this.mnuMarketWatchPopUp.Click += new System.EventHandler(this.mnuMarketWatchPopUp_Click);
+            // 
+            // mnuMarketPicture
+            // 
+            this.mnuMarketPicture.Name = "mnuMarketPicture";
+            this.mnuMarketPicture.Text = "Market P&icture";
+            this.mnuMarketPicture.Click += new System.EventHandler(this.mnuMarketPicture_Click);
+            // 
+            // mnuSnapQuote
+            // 
+            this.mnuSnapQuote.Name = "mnuSnapQuote";
+            this.mnuSnapQuote.Text = "&Snap Quote";
+            this.mnuSnapQuote.Click += new System.EventHandler(this.mnuSnapQuote_Click);
+            // 
+            // mnuMarketStatus
+            // 
+            this.mnuMarketStatus.Name = "mnuMarketStatus";
+            this.mnuMarketStatus.Text = "Market S&tatus";
+            this.mnuMarketStatus.Click += new System.EventHandler(this.mnuMarketStatus_Click);
+            // 
+            // mnuMarketMovement
+            // 
+            this.mnuMarketMovement.Name = "mnuMarketMovement";
+            this.mnuMarketMovement.Text = "Market &Movement";
+            this.mnuMarketMovement.Click += new System.EventHandler(this.mnuMarketMovement_Click);
+            // 
+            // mnuMostActiveSecurities
+            // 
+            this.mnuMostActiveSecurities.Name = "mnuMostActiveSecurities";
+            this.mnuMostActiveSecurities.Text = "Most A&ctive Securities";
+            this.mnuMostActiveSecurities.Click += new System.EventHandler(this.mnuMostActiveSecurities_Click);
+            // 
+            // mnuTopGainersLosers
+            // 
+            this.mnuTopGainersLosers.Name = "mnuTopGainersLosers";
+            this.mnuTopGainersLosers.Text = "Top &Gainers Losers";
+            this.mnuTopGainersLosers.Click += new System.EventHandler(this.mnuTopGainersLosers_Click);
+            // 
+            // mnuIndexInformation
+            // 
+            this.mnuIndexInformation.Name = "mnuIndexInformation";
+            this.mnuIndexInformation.Text = "&Index Information";
+            this.mnuIndexInformation.Click += new System.EventHandler(this.mnuIndexInformation_Click);
+            // 
+            // mnuBSEAuctionInquiry
+            // 
+            this.mnuBSEAuctionInquiry.Name = "mnuBSEAuctionInquiry";
+            this.mnuBSEAuctionInquiry.Text = "&BSE Auction Inquiry";
+            this.mnuBSEAuctionInquiry.Click += new System.EventHandler(this.mnuBSEAuctionInquiry_Click);
+            // 
+            // mnuNSEAuctionInquiry
+            // 
+            this.mnuNSEAuctionInquiry.Name = "mnuNSEAuctionInquiry";
+            this.mnuNSEAuctionInquiry.Text = "&NSE Auction Inquiry";
+            this.mnuNSEAuctionInquiry.Click += new System.EventHandler(this.mnuNSEAuctionInquiry_Click);
+            // 
+            // mnuFilteredProfileWatch
+            // 
+            this.mnuFilteredProfileWatch.Name = "mnuFilteredProfileWatch";
+            this.mnuFilteredProfileWatch.Text = "&Filtered Profile Watch";
+            this.mnuFilteredProfileWatch.Click += new System.EventHandler(this.mnuFilteredProfileWatch_Click);
             // 
             // mnuOrder
             // 
@@ -160,6 +264,19 @@ namespace WindowsApplication
         private System.Windows.Forms.Timer tmrBroadcast;
 
         // Market menu items
+        private System.Windows.Forms.ToolStripMenuItem mnuAddScrip;
+        private System.Windows.Forms.ToolStripMenuItem mnuMarketWatch;
+        private System.Windows.Forms.ToolStripMenuItem mnuMarketWatchPopUp;
+        private System.Windows.Forms.ToolStripMenuItem mnuMarketPicture;
+        private System.Windows.Forms.ToolStripMenuItem mnuSnapQuote;
+        private System.Windows.Forms.ToolStripMenuItem mnuMarketStatus;
+        private System.Windows.Forms.ToolStripMenuItem mnuMarketMovement;
+        private System.Windows.Forms.ToolStripMenuItem mnuMostActiveSecurities;
+        private System.Windows.Forms.ToolStripMenuItem mnuTopGainersLosers;
+        private System.Windows.Forms.ToolStripMenuItem mnuIndexInformation;
+        private System.Windows.Forms.ToolStripMenuItem mnuBSEAuctionInquiry;
+        private System.Windows.Forms.ToolStripMenuItem mnuNSEAuctionInquiry;
+        private System.Windows.Forms.ToolStripMenuItem mnuFilteredProfileWatch;
 
         // Order menu items
 

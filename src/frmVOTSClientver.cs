@@ -24,13 +24,38 @@ namespace WindowsApplication
 
         #region Members called by the other windows and clsMarketwatch
 
+        /// <summary>
+        /// The selected scrip of the open market watch; its getCurrentScripCode also fills the
+        /// other clsMarketwatch.curr* fields.
+        /// </summary>
         public string getCurrentScripCode()
         {
+            if (this.InvokeRequired)
+            {
+                return (string)this.Invoke(new Func<string>(getCurrentScripCode));
+            }
+            frmMarketWatch marketWatch = findMarketWatch();
+            if (marketWatch != null)
+            {
+                return marketWatch.getCurrentScripCode();
+            }
             return clsMarketwatch.currScripCode;
         }
 
+        /// <summary>
+        /// The open market watch's {buy price, multiplier} for the scrip.
+        /// </summary>
         public decimal[] getScripPrice(string scripCode)
         {
+            if (this.InvokeRequired)
+            {
+                return (decimal[])this.Invoke(new Func<string, decimal[]>(getScripPrice), scripCode);
+            }
+            frmMarketWatch marketWatch = findMarketWatch();
+            if (marketWatch != null)
+            {
+                return marketWatch.getScripPrice(scripCode);
+            }
             return new decimal[] { 0, 1 };
         }
 
@@ -84,12 +109,55 @@ namespace WindowsApplication
             setMenusEnabled(true);
         }
 
+        /// <summary>
+        /// Called after each login. A market watch left open from before a reconnect no longer
+        /// gets quotes (renewConnection cleared its registrations), so it is closed and a new one
+        /// opened, which loads the saved portfolio.
+        /// </summary>
         public void openMarketwatch()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(openMarketwatch));
+                return;
+            }
+            foreach (Form child in this.MdiChildren)
+            {
+                if (child is frmMarketWatch)
+                {
+                    child.Close();
+                }
+            }
+            showChild(new frmMarketWatch());
         }
 
+        /// <summary>
+        /// Called after the scrip master is downloaded: Market > Add Scrip lists every scrip of
+        /// every exchange.
+        /// </summary>
         public void updateScripMaster()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(updateScripMaster));
+                return;
+            }
+            mnuAddScrip.DropDownItems.Clear();
+            foreach (Dataset.ScripMasterDataset.tblExchangeRow exchange in clsMarketwatch.dtExchangeMasterBook.Rows)
+            {
+                ToolStripMenuItem mnuExchange = new ToolStripMenuItem(exchange.excExchangeCode);
+                Dataset.ScripMasterDataset.tblScripMasterDataTable scrips = (Dataset.ScripMasterDataset.tblScripMasterDataTable)clsMarketwatch.scripMaster[exchange.excExchangeCode];
+                if (scrips != null)
+                {
+                    foreach (Dataset.ScripMasterDataset.tblScripMasterRow scrip in scrips.Rows)
+                    {
+                        ToolStripMenuItem mnuScrip = new ToolStripMenuItem(scrip.smScripCode + "  " + scrip.smScripName, null, mnuAddScrip_Click);
+                        mnuScrip.Tag = scrip;
+                        mnuExchange.DropDownItems.Add(mnuScrip);
+                    }
+                }
+                mnuAddScrip.DropDownItems.Add(mnuExchange);
+            }
         }
 
         #endregion
@@ -174,6 +242,100 @@ namespace WindowsApplication
         }
 
         #region Market menu
+
+        /// <summary>
+        /// The market watch the other windows read the current scrip and prices from: the active
+        /// one, else the first open.
+        /// </summary>
+        private frmMarketWatch findMarketWatch()
+        {
+            if (this.ActiveMdiChild is frmMarketWatch)
+            {
+                return (frmMarketWatch)this.ActiveMdiChild;
+            }
+            foreach (Form child in this.MdiChildren)
+            {
+                if (child is frmMarketWatch)
+                {
+                    return (frmMarketWatch)child;
+                }
+            }
+            return null;
+        }
+
+        private void mnuAddScrip_Click(object sender, EventArgs e)
+        {
+            ToolStripMenuItem mnuScrip = (ToolStripMenuItem)sender;
+            Dataset.ScripMasterDataset.tblScripMasterRow scrip = (Dataset.ScripMasterDataset.tblScripMasterRow)mnuScrip.Tag;
+            frmMarketWatch marketWatch = findMarketWatch();
+            if (marketWatch == null)
+            {
+                marketWatch = new frmMarketWatch();
+                showChild(marketWatch);
+            }
+            marketWatch.addNewScrip(scrip.smScripCode, scrip.smScripName, mnuScrip.OwnerItem.Text, scrip.smIsAllowTrade, scrip.smUnit,
+                scrip.smLotSize, scrip.smPriceQuotationLotSize, scrip.smPriceQuotationUnit, scrip.smMultiplier);
+        }
+
+        private void mnuMarketWatch_Click(object sender, EventArgs e)
+        {
+            showChild(new frmMarketWatch());
+        }
+
+        private void mnuMarketWatchPopUp_Click(object sender, EventArgs e)
+        {
+            showOwned(new frmMarketWatchPopUp());
+        }
+
+        private void mnuMarketPicture_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.Market.frmMarketPicture());
+        }
+
+        private void mnuSnapQuote_Click(object sender, EventArgs e)
+        {
+            showChild(new frmSnapQuote());
+        }
+
+        private void mnuMarketStatus_Click(object sender, EventArgs e)
+        {
+            showChild(new frmMarketStatus());
+        }
+
+        private void mnuMarketMovement_Click(object sender, EventArgs e)
+        {
+            showChild(new frmMarketMovement());
+        }
+
+        private void mnuMostActiveSecurities_Click(object sender, EventArgs e)
+        {
+            showChild(new frmMostActiveSecurities());
+        }
+
+        private void mnuTopGainersLosers_Click(object sender, EventArgs e)
+        {
+            showChild(new frmTopGainersLosers());
+        }
+
+        private void mnuIndexInformation_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmIndexInformation());
+        }
+
+        private void mnuBSEAuctionInquiry_Click(object sender, EventArgs e)
+        {
+            showChild(new frmBSEAuctionInquiry());
+        }
+
+        private void mnuNSEAuctionInquiry_Click(object sender, EventArgs e)
+        {
+            showChild(new frmNSEAuctionInquiry());
+        }
+
+        private void mnuFilteredProfileWatch_Click(object sender, EventArgs e)
+        {
+            showChild(new frmFilteredProfileWatch());
+        }
 
         #endregion
 
