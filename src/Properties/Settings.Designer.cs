@@ -1656,6 +1656,54 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Black")]
+        public global::System.Drawing.Color PlaceSellOrdColor {
+            get {
+                return ((global::System.Drawing.Color)(this["PlaceSellOrdColor"]));
+            }
+            set {
+                this["PlaceSellOrdColor"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Microsoft Sans Serif, 8.25pt")]
+        public global::System.Drawing.Font PlaceSellOrdFont {
+            get {
+                return ((global::System.Drawing.Font)(this["PlaceSellOrdFont"]));
+            }
+            set {
+                this["PlaceSellOrdFont"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("40, 40")]
+        public global::System.Drawing.Point PlaceSellOrdPosition {
+            get {
+                return ((global::System.Drawing.Point)(this["PlaceSellOrdPosition"]));
+            }
+            set {
+                this["PlaceSellOrdPosition"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("760, 130")]
+        public global::System.Drawing.Size PlaceSellOrdSize {
+            get {
+                return ((global::System.Drawing.Size)(this["PlaceSellOrdSize"]));
+            }
+            set {
+                this["PlaceSellOrdSize"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("White")]
         public global::System.Drawing.Color PortfolioBackColor {
             get {

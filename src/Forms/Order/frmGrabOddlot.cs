@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Bo.Common;
-using BoOrders;
-using DLLOrders;
 
 namespace WindowsApplication.Forms.Order
 {

@@ -10,15 +10,6 @@ using Xceed.Grid;
 using Xceed.Editors;
 
 using WindowsApplication.Dataset;
-using com.TelleRio.Bll.Order;
-using com.TelleRio.Bll.TradePosition;
-using com.TelleRio.DatabaseInterface;
-using com.TelleRio.CommonComponent;
-using com.TelleRio.ClientServices;
-using com.TelleRio.WindowsApplication.Utility.Menu;
-using com.TelleRio.Bll.MarketWatch;
-using com.TelleRio.Bll.ProOrCli;
-using com.TelleRio.WindowsApplication.Forms;
 
 namespace WindowsApplication.Forms.Order
 {

@@ -1,17 +1,9 @@
 using System.Windows.Forms;
-using OrderBook.Service;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xceed.Grid;
-using WindowsApplication.Enumerator;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;
-using MyBusinessLayer.Helper;
-using MyBusinessLayer.Repository;
-using MyBusinessLayer;
-using WindowsApplication.Common;
-using WindowsApplication.Controls;
-using MarketWatch.Service;
 
 namespace WindowsApplication.Forms.Order
 {

@@ -28,6 +28,11 @@ namespace WindowsApplication.Forms.Order
         /// copy, and the load shows every security.
         /// </summary>
         private bool isDock = false;
+        /// <summary>
+        /// True when the book shows every security; otherwise only rows of scripCode are shown.
+        /// </summary>
+        private bool doAllScrips;
+        private string scripCode;
         private System.ComponentModel.IContainer components = null;
        
         public frmOrdersBook()
@@ -66,7 +71,7 @@ namespace WindowsApplication.Forms.Order
                 grdOrdersBook.Columns["Order Time"].FormatSpecifier = "G"; 
                 this.FormClosing += new FormClosingEventHandler(frmOrdersBook_FormClosing);
                 this.grdOrdersBook.KeyDown += new KeyEventHandler(grdOrdersBook_KeyDown);
-                string scripCode= null;
+                scripCode = null;
                 
                 this.KeyDown += new KeyEventHandler(frmOrdersBook_KeyDown);
                 // The owner is cast before the dock check, so a non-dock window whose owner is not
@@ -117,8 +122,8 @@ namespace WindowsApplication.Forms.Order
                 // filled buy of 50 show "Buy Qty: 150" with only the pending row visible.
                 foreach (DataRow grd in grdOrdersBook.DataRows)
                 {
-                    // In single-security mode, a row of another security is hidden here but shown
-                    // again below if its status is PENDING, though it is left out of the totals.
+                    // In single-security mode, a row of another security is hidden here and left
+                    // out of the totals.
                     if (!doAllScrips)
                     {
                         if (grd.Cells["Scrip Code"].Value.ToString() == scripCode)
@@ -152,9 +157,8 @@ namespace WindowsApplication.Forms.Order
                             lSellQty += long.Parse(grd.Cells["Pending Quantity"].Value.ToString());
                         }
                     }
-                    // This status test runs last, so it overrides the visibility set by the
-                    // security filter above.
-                    if (grd.Cells["Status"].Value.ToString() == "PENDING")
+                    // This status test runs last and keeps rows of another security hidden.
+                    if (grd.Cells["Status"].Value.ToString() == "PENDING" && (doAllScrips || grd.Cells["Scrip Code"].Value.ToString() == scripCode))
                     {
                         grd.Visible = true;
                     }
@@ -548,10 +552,14 @@ namespace WindowsApplication.Forms.Order
         /// </summary>
         private void checkDropDown(DataRow dr)
         {
-            // Visible is set before the tests, so a row hidden earlier can be shown again; the
-            // security filter applied at load is not rechecked.
+            // Visible is set before the tests, so a row hidden earlier can be shown again; in
+            // single-security mode a row of another security stays hidden.
             dr.Visible = true;
-            if (dr.Cells["Status"].Value.ToString() == ddlOrderStatus.Text.ToUpper())
+            if (!doAllScrips && dr.Cells["Scrip Code"].Value.ToString() != scripCode)
+            {
+                dr.Visible = false;
+            }
+            else if (dr.Cells["Status"].Value.ToString() == ddlOrderStatus.Text.ToUpper())
             {
                 dr.Visible = true;
             }

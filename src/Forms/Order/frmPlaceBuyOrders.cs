@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using WindowsApplication.Classes;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using VOTS_WCF;
 using System.ServiceModel;
 
 namespace WindowsApplication.Forms.Order
@@ -18,6 +17,14 @@ namespace WindowsApplication.Forms.Order
         /// </summary>
         bool isModifyOrder = false;
 
+        /// <summary>
+        /// The side this window trades, its caption, status colour and settings names.
+        /// frmPlaceSellOrders shares this window's code and changes them in setSellSide.
+        /// </summary>
+        string buyOrSell = "B";
+        string caption = "Buy Orders";
+        Color statusColor = clsConst.statusColors.buy;
+        string settingsName = "PlaceBuyOrd";
 
         public frmPlaceBuyOrders()
         {
@@ -41,7 +48,7 @@ namespace WindowsApplication.Forms.Order
                 txtPrice.Text = price.ToString();
                 txtQty.Text = quantity.ToString();
                 txtScrip.Text = scripName;
-                ddlExch.SelectedText = exchange;
+                ddlExch.Text = exchange;
                 currOrderNumber = orderNumber;
 
                 // In modify mode only quantity and price stay editable, so the instrument,
@@ -57,6 +64,29 @@ namespace WindowsApplication.Forms.Order
                 clsLogFile.toLog(ex.ToString());
             }
         }
+        /// <summary>
+        /// Called by frmPlaceSellOrders' constructors: the sell side "S", and the panel, place and
+        /// size bound to the PlaceSellOrd* settings in place of PlaceBuyOrd*.
+        /// </summary>
+        protected void setSellSide()
+        {
+            buyOrSell = "S";
+            caption = "Sell Orders";
+            statusColor = clsConst.statusColors.sell;
+            settingsName = "PlaceSellOrd";
+            if (isModifyOrder == false)
+            {
+                this.Text = caption;
+            }
+            pnlOrderEntryBuy.DataBindings.Clear();
+            pnlOrderEntryBuy.DataBindings.Add(new Binding("BackColor", Properties.Settings.Default, "PlaceSellOrdBackColor", true, DataSourceUpdateMode.OnPropertyChanged));
+            pnlOrderEntryBuy.DataBindings.Add(new Binding("Font", Properties.Settings.Default, "PlaceSellOrdFont", true, DataSourceUpdateMode.OnPropertyChanged));
+            pnlOrderEntryBuy.DataBindings.Add(new Binding("ForeColor", Properties.Settings.Default, "PlaceSellOrdColor", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.DataBindings.Clear();
+            this.DataBindings.Add(new Binding("Location", Properties.Settings.Default, "PlaceSellOrdPosition", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.DataBindings.Add(new Binding("ClientSize", Properties.Settings.Default, "PlaceSellOrdSize", true, DataSourceUpdateMode.OnPropertyChanged));
+        }
+
         private void customizeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
@@ -78,15 +108,15 @@ namespace WindowsApplication.Forms.Order
                 FontDialog dlg = new FontDialog();
                 // The dialog starts from the saved font. On OK the font is saved at once, so it
                 // applies the next time the window opens.
-                dlg.Font = Properties.Settings.Default.PlaceBuyOrdFont;
+                dlg.Font = (Font)Properties.Settings.Default[settingsName + "Font"];
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    Properties.Settings.Default.PlaceBuyOrdFont = dlg.Font;
+                    Properties.Settings.Default[settingsName + "Font"] = dlg.Font;
                     Properties.Settings.Default.Save();
                 }
                 // The panel also has a binding to this setting. Assigning it here reapplies the
                 // stored value even when the dialog was cancelled.
-                pnlOrderEntryBuy.Font = Properties.Settings.Default.PlaceBuyOrdFont;
+                pnlOrderEntryBuy.Font = (Font)Properties.Settings.Default[settingsName + "Font"];
             }
             catch (Exception exc) { clsLogFile.toLog(exc.ToString()); }
         }
@@ -96,19 +126,19 @@ namespace WindowsApplication.Forms.Order
             try
             {
                 ColorDialog dlg = new ColorDialog();
-                dlg.Color = Properties.Settings.Default.PlaceBuyOrdColor;
+                dlg.Color = (Color)Properties.Settings.Default[settingsName + "Color"];
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    Properties.Settings.Default.PlaceBuyOrdColor = dlg.Color;
+                    Properties.Settings.Default[settingsName + "Color"] = dlg.Color;
                     Properties.Settings.Default.Save();
                 }
-                pnlOrderEntryBuy.ForeColor = Properties.Settings.Default.PlaceBuyOrdColor;
+                pnlOrderEntryBuy.ForeColor = (Color)Properties.Settings.Default[settingsName + "Color"];
             }
             catch (Exception exc) { clsLogFile.toLog(exc.ToString()); }
         }
 
         /// <summary>
-        /// Despite the menu label, this sets the back colour of this buy panel.
+        /// Sets the buy window's back colour, which in the buy window is this panel's.
         /// </summary>
         private void buyToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -121,13 +151,14 @@ namespace WindowsApplication.Forms.Order
                     Properties.Settings.Default.PlaceBuyOrdBackColor = dlg.Color;
                     Properties.Settings.Default.Save();
                 }
-                pnlOrderEntryBuy.BackColor = Properties.Settings.Default.PlaceBuyOrdBackColor;
+                pnlOrderEntryBuy.BackColor = (Color)Properties.Settings.Default[settingsName + "BackColor"];
             }
             catch (Exception exc) { clsLogFile.toLog(exc.ToString()); }
         }
 
         /// <summary>
-        /// Only the sell window's setting is stored here. This panel's colours do not change.
+        /// Only the sell window's setting is stored here. The buy panel's colours do not change;
+        /// the sell window's panel follows through its binding.
         /// </summary>
         private void sellToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -153,11 +184,11 @@ namespace WindowsApplication.Forms.Order
             try
             {
                 // With the title bar unchecked, the control box and caption are removed. Checking
-                // it again restores the caption "Buy Orders", even in modify mode.
+                // it again restores the caption "Buy Orders" ("Sell Orders"), even in modify mode.
                 if (this.titleBarToolStripMenuItem.Checked)
                 {
                     this.ControlBox = true;
-                    this.Text = "Buy Orders";
+                    this.Text = caption;
                 }
                 else
                 {
@@ -202,8 +233,9 @@ namespace WindowsApplication.Forms.Order
                         this.Close();
                     }
                     txtScrip.Text = clsMarketwatch.currScripName;
-                    // A buy order starts at the current sell price from the market watch.
-                    txtPrice.Text = clsMarketwatch.currSellPrice.ToString();
+                    // A buy order starts at the current sell price from the market watch, a sell
+                    // order at the current buy price.
+                    txtPrice.Text = (buyOrSell == "B" ? clsMarketwatch.currSellPrice : clsMarketwatch.currBuyPrice).ToString();
                     ddlExch.Text = clsMarketwatch.currExchange;
                     txtClientCode.Text = clsMarketwatch.currUsername;
                 }
@@ -353,8 +385,8 @@ namespace WindowsApplication.Forms.Order
                             // The same quantity is passed as both quantity arguments. The exchange
                             // comes from the drop-down text and the account from the client code
                             // box.
-                            clsMarketwatch.vots.placeOrder(ddlExch.Text, "REG", txtCode.Text, txtScrip.Text, long.Parse(txtQty.Text), long.Parse(txtQty.Text), decimal.Parse(txtPrice.Text), txtClientCode.Text, "EOSESS", "B");
-                            clsMarketwatch.parentForm.setMessage("Order Submitted",clsConst.statusColors.buy,false);
+                            clsMarketwatch.vots.placeOrder(ddlExch.Text, "REG", txtCode.Text, txtScrip.Text, long.Parse(txtQty.Text), long.Parse(txtQty.Text), decimal.Parse(txtPrice.Text), txtClientCode.Text, "EOSESS", buyOrSell);
+                            clsMarketwatch.parentForm.setMessage("Order Submitted",statusColor,false);
                         }
                         catch (CommunicationObjectFaultedException CommExce)
                         {
@@ -392,8 +424,8 @@ namespace WindowsApplication.Forms.Order
                         {
                             // Modify sends the stored order number with the edited quantity and
                             // price. Quantity is again passed for both quantity arguments.
-                            clsMarketwatch.vots.modifyOrder(currOrderNumber, ddlExch.Text, txtCode.Text, long.Parse(txtQty.Text),long.Parse(txtQty.Text), decimal.Parse(txtPrice.Text),"B",txtClientCode.Text);
-                            clsMarketwatch.parentForm.setMessage("Order Modification Request Sent",clsConst.statusColors.buy,false);
+                            clsMarketwatch.vots.modifyOrder(currOrderNumber, ddlExch.Text, txtCode.Text, long.Parse(txtQty.Text),long.Parse(txtQty.Text), decimal.Parse(txtPrice.Text),buyOrSell,txtClientCode.Text);
+                            clsMarketwatch.parentForm.setMessage("Order Modification Request Sent",statusColor,false);
                         }
                         catch (CommunicationObjectFaultedException CommExce)
                         {

@@ -2,11 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using WindowsApplication.FormControls;
-using WindowsApplication.ClassFiles;
-using WindowsApplication.MasterPage;
 using WindowsApplication.Forms;
-using WindowsApplication.ClassFiles.CustomException;
 using Xceed.Grid;
 using WindowsApplication.Forms.ContexMenuForm;
 namespace WindowsApplication.Forms.Tools
