@@ -31,7 +31,18 @@ namespace WindowsApplication
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMarket = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBuyOrder = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSellOrder = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOrdersBook = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuFastOrderEntry = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGrabOddlot = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBulkOrdersBook = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTools = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBasketTrading = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuManualPosition = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPanicWithdrawal = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPortfolio = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPreferences = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuView = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.lblMessage = new System.Windows.Forms.ToolStripStatusLabel();
@@ -80,13 +91,92 @@ namespace WindowsApplication
             // 
             // mnuOrder
             // 
+            this.mnuOrder.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuBuyOrder,
+            this.mnuSellOrder,
+            this.mnuOrdersBook,
+            this.mnuFastOrderEntry,
+            this.mnuGrabOddlot,
+            this.mnuBulkOrdersBook});
             this.mnuOrder.Name = "mnuOrder";
             this.mnuOrder.Text = "&Order";
             // 
+            // mnuBuyOrder
+            // 
+            this.mnuBuyOrder.Name = "mnuBuyOrder";
+            this.mnuBuyOrder.Text = "&Buy Order";
+            this.mnuBuyOrder.Click += new System.EventHandler(this.mnuBuyOrder_Click);
+            // 
+            // mnuSellOrder
+            // 
+            this.mnuSellOrder.Name = "mnuSellOrder";
+            this.mnuSellOrder.Text = "&Sell Order";
+            this.mnuSellOrder.Click += new System.EventHandler(this.mnuSellOrder_Click);
+            // 
+            // mnuOrdersBook
+            // 
+            this.mnuOrdersBook.Name = "mnuOrdersBook";
+            this.mnuOrdersBook.Text = "&Orders Book";
+            this.mnuOrdersBook.Click += new System.EventHandler(this.mnuOrdersBook_Click);
+            // 
+            // mnuFastOrderEntry
+            // 
+            this.mnuFastOrderEntry.Name = "mnuFastOrderEntry";
+            this.mnuFastOrderEntry.Text = "&Fast Order Entry";
+            this.mnuFastOrderEntry.Click += new System.EventHandler(this.mnuFastOrderEntry_Click);
+            // 
+            // mnuGrabOddlot
+            // 
+            this.mnuGrabOddlot.Name = "mnuGrabOddlot";
+            this.mnuGrabOddlot.Text = "&Grab Odd Lot";
+            this.mnuGrabOddlot.Click += new System.EventHandler(this.mnuGrabOddlot_Click);
+            // 
+            // mnuBulkOrdersBook
+            // 
+            this.mnuBulkOrdersBook.Name = "mnuBulkOrdersBook";
+            this.mnuBulkOrdersBook.Text = "B&ulk Orders Book";
+            this.mnuBulkOrdersBook.Click += new System.EventHandler(this.mnuBulkOrdersBook_Click);
+            // 
             // mnuTools
             // 
+            this.mnuTools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuBasketTrading,
+            this.mnuManualPosition,
+            this.mnuPanicWithdrawal,
+            this.mnuPortfolio,
+            this.mnuPreferences});
             this.mnuTools.Name = "mnuTools";
             this.mnuTools.Text = "&Tools";
+            // 
+            // mnuBasketTrading
+            // 
+            this.mnuBasketTrading.Name = "mnuBasketTrading";
+            this.mnuBasketTrading.Text = "&Basket Trading";
+            this.mnuBasketTrading.Click += new System.EventHandler(this.mnuBasketTrading_Click);
+            // 
+            // mnuManualPosition
+            // 
+            this.mnuManualPosition.Name = "mnuManualPosition";
+            this.mnuManualPosition.Text = "&Manual Position";
+            this.mnuManualPosition.Click += new System.EventHandler(this.mnuManualPosition_Click);
+            // 
+            // mnuPanicWithdrawal
+            // 
+            this.mnuPanicWithdrawal.Name = "mnuPanicWithdrawal";
+            this.mnuPanicWithdrawal.Text = "&Panic Withdrawal";
+            this.mnuPanicWithdrawal.Click += new System.EventHandler(this.mnuPanicWithdrawal_Click);
+            // 
+            // mnuPortfolio
+            // 
+            this.mnuPortfolio.Name = "mnuPortfolio";
+            this.mnuPortfolio.Text = "P&ortfolio";
+            this.mnuPortfolio.Click += new System.EventHandler(this.mnuPortfolio_Click);
+            // 
+            // mnuPreferences
+            // 
+            this.mnuPreferences.Name = "mnuPreferences";
+            this.mnuPreferences.Text = "P&references";
+            this.mnuPreferences.Click += new System.EventHandler(this.mnuPreferences_Click);
             // 
             // mnuView
             // 
@@ -162,8 +252,19 @@ namespace WindowsApplication
         // Market menu items
 
         // Order menu items
+        private System.Windows.Forms.ToolStripMenuItem mnuBuyOrder;
+        private System.Windows.Forms.ToolStripMenuItem mnuSellOrder;
+        private System.Windows.Forms.ToolStripMenuItem mnuOrdersBook;
+        private System.Windows.Forms.ToolStripMenuItem mnuFastOrderEntry;
+        private System.Windows.Forms.ToolStripMenuItem mnuGrabOddlot;
+        private System.Windows.Forms.ToolStripMenuItem mnuBulkOrdersBook;
 
         // Tools menu items
+        private System.Windows.Forms.ToolStripMenuItem mnuBasketTrading;
+        private System.Windows.Forms.ToolStripMenuItem mnuManualPosition;
+        private System.Windows.Forms.ToolStripMenuItem mnuPanicWithdrawal;
+        private System.Windows.Forms.ToolStripMenuItem mnuPortfolio;
+        private System.Windows.Forms.ToolStripMenuItem mnuPreferences;
 
         // View menu items
     }

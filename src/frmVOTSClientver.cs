@@ -179,9 +179,64 @@ namespace WindowsApplication
 
         #region Order menu
 
+        private void mnuBuyOrder_Click(object sender, EventArgs e)
+        {
+            showOwned(new Forms.Order.frmPlaceBuyOrders());
+        }
+
+        private void mnuSellOrder_Click(object sender, EventArgs e)
+        {
+            showOwned(new Forms.Order.frmPlaceSellOrders());
+        }
+
+        private void mnuOrdersBook_Click(object sender, EventArgs e)
+        {
+            showOwned(new Forms.Order.frmOrdersBook());
+        }
+
+        private void mnuFastOrderEntry_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.Order.frmFastOrderEntry());
+        }
+
+        private void mnuGrabOddlot_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.Order.frmGrabOddlot());
+        }
+
+        private void mnuBulkOrdersBook_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.Bulk_Orders.frmBulkOrdersBook());
+        }
+
         #endregion
 
         #region Tools menu
+
+        private void mnuBasketTrading_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.Tools.frmBasketTrading());
+        }
+
+        private void mnuManualPosition_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.Tools.frmManualPosition());
+        }
+
+        private void mnuPanicWithdrawal_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.Tools.frmPanicWithdrawal());
+        }
+
+        private void mnuPortfolio_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.Tools.frmPortfolio());
+        }
+
+        private void mnuPreferences_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.Tools.frmPreferences());
+        }
 
         #endregion
 
