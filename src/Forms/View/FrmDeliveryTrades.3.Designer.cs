@@ -405,12 +405,12 @@ namespace WindowsApplication.Forms.View
             ((System.ComponentModel.ISupportInitialize)(this.dateTimePickerTo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateTimePickerFrom)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ddlBS)).BeginInit();
-            this.dataSet1BindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet1BindingSource)).BeginInit();
             this.dataSet1.BeginInit();
             this.profile.BeginInit();
-            this.profileBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.profileBindingSource)).BeginInit();
             this.tsTradeStatusBar.SuspendLayout();
-            this.tblTradesBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tblTradesBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdTrades)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataRowTemplate1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.columnManagerRow1)).BeginInit();

@@ -46,7 +46,7 @@ namespace WindowsApplication.Forms.View
             string scripcode = null;
             // The owner is only read when the window is not docked, so a docked window does not
             // need this owner type.
-            frmNORMETECClientver frm = (frmNORMETECClientver)this.Owner;
+            frmVOTSClientver frm = (frmVOTSClientver)this.Owner;
             if (!isDock)
             {
                 scripcode = frm.getCurrentScripCode();
@@ -318,7 +318,6 @@ namespace WindowsApplication.Forms.View
                 Settings.Default.TradesDownTrendColor = cd.Color;
                 Settings.Default.Save();
             }
-            this.Close();
         }
 
         private void upTrendColorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -330,7 +329,6 @@ namespace WindowsApplication.Forms.View
                 Settings.Default.TradesUpTrendColor = cd.Color;
                 Settings.Default.Save();
             }
-            this.Close();
         }
 
         private void titleBarToolStripMenuItem_Click(object sender, EventArgs e)

@@ -841,6 +841,7 @@ namespace WindowsApplication.Forms.View
             this.ddlBS.Size = new System.Drawing.Size(63, 23);
             this.ddlBS.TabIndex = 4;
             this.ddlBS.Text = "Both";
+            this.ddlBS.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.ddlBS_SelectedIndexChanged);
             // 
             // dataSet1BindingSource
             // 
@@ -1031,12 +1032,14 @@ namespace WindowsApplication.Forms.View
             this.filterBarToolStripMenuItem.Name = "filterBarToolStripMenuItem";
             this.filterBarToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.filterBarToolStripMenuItem.Text = "Filter...";
+            this.filterBarToolStripMenuItem.Click += new System.EventHandler(this.filterBarToolStripMenuItem_Click);
             // 
             // sizeToFitToolStripMenuItem
             // 
             this.sizeToFitToolStripMenuItem.Name = "sizeToFitToolStripMenuItem";
             this.sizeToFitToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.sizeToFitToolStripMenuItem.Text = "Size To Fit";
+            this.sizeToFitToolStripMenuItem.Click += new System.EventHandler(this.sizeToFitToolStripMenuItem_Click_1);
             // 
             // gridToolStripMenuItem
             // 
@@ -1049,6 +1052,7 @@ namespace WindowsApplication.Forms.View
             this.fontToolStripMenuItem.Name = "fontToolStripMenuItem";
             this.fontToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.fontToolStripMenuItem.Text = "Font";
+            this.fontToolStripMenuItem.Click += new System.EventHandler(this.fontToolStripMenuItem_Click);
             // 
             // colorToolStripMenuItem
             // 
@@ -1066,18 +1070,21 @@ namespace WindowsApplication.Forms.View
             this.backColorToolStripMenuItem.Name = "backColorToolStripMenuItem";
             this.backColorToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             this.backColorToolStripMenuItem.Text = "BackColor";
+            this.backColorToolStripMenuItem.Click += new System.EventHandler(this.backColorToolStripMenuItem_Click);
             // 
             // foreColorToolStripMenuItem
             // 
             this.foreColorToolStripMenuItem.Name = "foreColorToolStripMenuItem";
             this.foreColorToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             this.foreColorToolStripMenuItem.Text = "ForeColor";
+            this.foreColorToolStripMenuItem.Click += new System.EventHandler(this.foreColorToolStripMenuItem_Click);
             // 
             // downTrendColorToolStripMenuItem
             // 
             this.downTrendColorToolStripMenuItem.Name = "downTrendColorToolStripMenuItem";
             this.downTrendColorToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             this.downTrendColorToolStripMenuItem.Text = "Down Trend Color";
+            this.downTrendColorToolStripMenuItem.Click += new System.EventHandler(this.downTrendColorToolStripMenuItem_Click);
             // 
             // upTrendColorToolStripMenuItem
             // 

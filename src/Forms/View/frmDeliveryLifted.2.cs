@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using WindowsApplication.BusinessLayer;
 using Telerik.WinControls;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI;
@@ -11,7 +10,6 @@ using System.ServiceModel;
 using WindowsApplication.VOTSServer;
 using WindowsApplication.Classes;
 using WindowsApplication.Dataset;
-using WindowsApplication.VOTSCommunication;
 namespace WindowsApplication.Forms.View
 {
     /// <summary>
@@ -372,7 +370,7 @@ namespace WindowsApplication.Forms.View
             if (titleBarToolStripMenuItem.Checked == true)
             {
                 this.ControlBox = true;
-                this.Text = "Trade Book";
+                this.Text = "Delivery Lifted";
 
             }
             else
@@ -510,14 +508,12 @@ namespace WindowsApplication.Forms.View
             ColorDialog forecolor = new ColorDialog();
             forecolor.Color = Properties.Settings.Default.TradesDownTrendColor;
 
-            // The chosen down-trend colour applies to rows added afterwards; this window closes
-            // regardless of the dialog result.
+            // The chosen down-trend colour applies to rows added afterwards.
             if (forecolor.ShowDialog() == DialogResult.OK)
             {
                 Properties.Settings.Default.TradesDownTrendColor = forecolor.Color;
                 Properties.Settings.Default.Save();
             }
-            this.Close();
         }
 
         private void upTrendColorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -525,14 +521,12 @@ namespace WindowsApplication.Forms.View
             ColorDialog forecolor = new ColorDialog();
             forecolor.Color = Properties.Settings.Default.TradesUpTrendColor;
 
-            // The chosen up-trend colour applies to rows added afterwards; this window closes
-            // regardless of the dialog result.
+            // The chosen up-trend colour applies to rows added afterwards.
             if (forecolor.ShowDialog() == DialogResult.OK)
             {
                 Properties.Settings.Default.TradesUpTrendColor = forecolor.Color;
                 Properties.Settings.Default.Save();
             }
-            this.Close();
         }
         #endregion
 

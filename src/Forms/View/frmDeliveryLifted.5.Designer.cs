@@ -434,6 +434,7 @@ namespace WindowsApplication.Forms.View
 			this.grdTrades.Title = "";
 			this.grdTrades.TreeLineColor = System.Drawing.Color.Gray;
 			this.grdTrades.WordWrap = true;
+			this.grdTrades.AddingDataRow += new Xceed.Grid.AddingDataRowEventHandler(this.grdTrades_AddingDataRow);
 			this.coltrdExhangeCode23.Title = "trdExhangeCode";
 			this.coltrdExhangeCode23.VisibleIndex = 0;
 			this.coltrdMemberId23.Title = "trdMemberId";

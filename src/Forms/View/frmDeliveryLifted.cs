@@ -8,11 +8,8 @@ using System.Data.OleDb;
 //	Import Xceed.Grid Namespaces
 using Xceed.Grid;
 using Xceed.Grid.Editors;
-using WindowsApplication.Clients;
 
 
-using WindowsApplication.Forms.Controller;
-using WindowsApplication.UserData;
 
 #endregion
 
@@ -21,7 +18,7 @@ namespace WindowsApplication.Forms.View
     public partial class frmDeliveryLifted : Telerik.WinControls.UI.RadForm
     {
         /// <summary>
-        /// Ends form setup; ClientSize is bound to TradesSize, and Manual start position keeps the
+        /// Ends form setup; ClientSize is bound to TradeHistorySize, and Manual start position keeps the
         /// saved Location.
         /// </summary>
         private void InitializeComponentPart5()
@@ -269,11 +266,11 @@ namespace WindowsApplication.Forms.View
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = btnCancel;
-            this.ClientSize = WindowsApplication.Properties.Settings.Default.TradesSize;
+            this.ClientSize = WindowsApplication.Properties.Settings.Default.TradeHistorySize;
             this.Controls.Add(this.grdTrades);
             this.Controls.Add(this.pnlFilterTrades);
             this.Controls.Add(this.btnCancel);
-            this.DataBindings.Add(new System.Windows.Forms.Binding("ClientSize", global::WindowsApplication.Properties.Settings.Default, "TradesSize", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.DataBindings.Add(new System.Windows.Forms.Binding("ClientSize", global::WindowsApplication.Properties.Settings.Default, "TradeHistorySize", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.KeyPreview = true;
 
             this.Location = WindowsApplication.Properties.Settings.Default.TradesPosition;

@@ -583,6 +583,7 @@ namespace WindowsApplication.Forms.View
             this.grdTrades.Title = "";
             this.grdTrades.TreeLineColor = System.Drawing.Color.Gray;
             this.grdTrades.WordWrap = true;
+            this.grdTrades.AddingDataRow += new Xceed.Grid.AddingDataRowEventHandler(this.grdTrades_AddingDataRow);
             // 
             // coltrdExhangeCode25
             // 

@@ -179,9 +179,9 @@ namespace WindowsApplication.Forms.View
         {
             TradesDataset.tblTradesDataTable dataSource = clsMarketwatch.normetec.getDeliveryPending(clsMarketwatch.currUsername);
             this.tblTradesBindingSource.DataSource = dataSource;
-            // The owner is cast to frmNORMETECClientver without a check, so opening this form with
+            // The owner is cast to frmVOTSClientver without a check, so opening this form with
             // no owner or another owner type throws here before any totals are summed.
-            frmNORMETECClientver mdiParent = (frmNORMETECClientver)base.Owner;
+            frmVOTSClientver mdiParent = (frmVOTSClientver)base.Owner;
             string currentScripCode = mdiParent.getCurrentScripCode();
             long buyQuantity = 0L;
             long sellQuantity = 0L;
@@ -280,7 +280,7 @@ namespace WindowsApplication.Forms.View
             if (this.titleBarToolStripMenuItem.Checked)
             {
                 this.ControlBox = true;
-                this.Text = "Trade Book";
+                this.Text = "Delivery Pending";
             }
             else
             {
@@ -417,9 +417,7 @@ namespace WindowsApplication.Forms.View
                 Settings.Default.TradesDownTrendColor = dialog.Color;
                 Settings.Default.Save();
             }
-            // This form closes after the colour choice, whether or not it was accepted; the new
-            // colour applies to rows added when the window is next opened.
-            this.Close();
+            // The new colour applies to rows added afterwards.
         }
 
         private void upTrendColorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -431,9 +429,8 @@ namespace WindowsApplication.Forms.View
                 Settings.Default.TradesUpTrendColor = dialog.Color;
                 Settings.Default.Save();
             }
-            // As with the down-trend colour, the window closes and the new colour takes effect
-            // only when rows are added again.
-            this.Close();
+            // As with the down-trend colour, the new colour takes effect only when rows are added
+            // again.
         }
 
         private void btnRefresh_Click_1(object sender, EventArgs e)

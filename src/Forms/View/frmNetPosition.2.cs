@@ -196,10 +196,10 @@ namespace WindowsApplication.Forms.View
 
                 foreach (DatasetAdmin.DataSetNetPosition.NetPositionRow dr1 in tblNetPosition.Rows)
                 {
-                    // The form must have been opened with a frmNORMETECClientver as its owner;
+                    // The form must have been opened with a frmVOTSClientver as its owner;
                     // otherwise the cast or the call throws, and the exception is only logged,
                     // leaving the grid on its previous data.
-                    frmNORMETECClientver frm = (frmNORMETECClientver)this.Owner;
+                    frmVOTSClientver frm = (frmVOTSClientver)this.Owner;
                     // getScripPrice must return at least two entries: the market price first, then
                     // a value multiplier that scales the values and the gain or loss.
                     decimal[] getPrices = frm.getScripPrice(dr1.ScripCode);

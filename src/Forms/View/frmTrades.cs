@@ -9,8 +9,8 @@ namespace WindowsApplication.Forms.View
 {
     public partial class frmTrades : Telerik.WinControls.UI.RadForm
     {
-        private System.ComponentModel.IContainer components = null;
         private bool isDock = false;
+        private bool doAllScrips;
         public frmTrades()
         {
             InitializeComponent();

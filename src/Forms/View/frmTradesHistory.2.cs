@@ -2,11 +2,6 @@
 
 using System.Data;
 using System.Windows.Forms;
-using VOTSBusinessService;
-using VOTS.UI.Windows.Services;
-using VOTSBusinessEntities;
-using VOTSBusinessService.ServiceFactory;
-using VOTSBusinessService.ProductService;
 
 
 

@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Telerik.WinControls.UI;
-using BusinessObjects;
 using Xceed.Grid;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Transactions;
 using WindowsApplication.Classes;
-using WindowsApplication.Classes.DAL;
-using Communicator;
 
 namespace WindowsApplication.Forms.View {
     public partial class frmTradesHistory : RadForm {

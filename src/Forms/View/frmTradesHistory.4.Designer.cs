@@ -635,6 +635,7 @@ namespace WindowsApplication.Forms.View
             this.grdTrades.Title = "";
             this.grdTrades.TreeLineColor = System.Drawing.Color.Gray;
             this.grdTrades.WordWrap = true;
+            this.grdTrades.AddingDataRow += new Xceed.Grid.AddingDataRowEventHandler(this.grdTrades_AddingDataRow);
             ((Xceed.Grid.Column)(this.coltrdExhangeCode23)).Title = "trdExhangeCode";
             ((Xceed.Grid.Column)(this.coltrdExhangeCode23)).VisibleIndex = 0;
             ((Xceed.Grid.Column)(this.coltrdMemberId23)).Title = "trdMemberId";

@@ -555,12 +555,12 @@ namespace WindowsApplication.Forms.View {
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = global::WindowsApplication.Properties.Settings.Default.TradesSize;
+            this.ClientSize = global::WindowsApplication.Properties.Settings.Default.TradeHistorySize;
             this.Controls.Add(this.grdTrades);
             this.Controls.Add(this.pnlFilterTrades);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.tsTradeStatusBar);
-            this.DataBindings.Add(new System.Windows.Forms.Binding("ClientSize", global::WindowsApplication.Properties.Settings.Default, "TradesSize", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.DataBindings.Add(new System.Windows.Forms.Binding("ClientSize", global::WindowsApplication.Properties.Settings.Default, "TradeHistorySize", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.KeyPreview = true;
             this.Location = global::WindowsApplication.Properties.Settings.Default.TradesPosition;
             this.MinimizeBox = false;

@@ -13,7 +13,6 @@ namespace WindowsApplication.Forms.View
 	public partial class frmTradesHistory : Telerik.WinControls.UI.RadForm
 	{
         private bool isDock = false;
-        private System.ComponentModel.IContainer components = null;
 
 		#region Constructor
 		public frmTradesHistory()
@@ -286,7 +285,7 @@ namespace WindowsApplication.Forms.View
             if (titleBarToolStripMenuItem.Checked)
             {
                 this.ControlBox = true;
-                this.Text = "Trade Book";
+                this.Text = "Trade History";
             }
             else
             {
@@ -411,8 +410,6 @@ namespace WindowsApplication.Forms.View
                 Properties.Settings.Default.TradesDownTrendColor = color.Color;
                 Properties.Settings.Default.Save();
             }
-
-            this.Close();
         }
 
         private void upTrendColorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -426,8 +423,6 @@ namespace WindowsApplication.Forms.View
                 Properties.Settings.Default.TradesUpTrendColor = color.Color;
                 Properties.Settings.Default.Save();
             }
-
-            this.Close();
         }
 
         private void btnRefresh_Click_1(object sender, EventArgs e)

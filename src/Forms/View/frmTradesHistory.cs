@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Xceed.Grid;
-using WindowsApplication.Contract;
-using WindowsApplication.PublicClass;
 using WindowsApplication.Forms;
 using Telerik.WinControls.UI;
 #endregion :: using directives ::
