@@ -92,6 +92,73 @@ namespace WindowsApplication
             // 
             this.mnuView.Name = "mnuView";
             this.mnuView.Text = "&View";
+
+            this.mnuTrades = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTradesHistory = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDelivery = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDeliveryLifted = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDeliveryTrades = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNetPosition = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuIntegratedNetPosition = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPreviousTrades = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuView.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuTrades,
+            this.mnuTradesHistory,
+            this.mnuDelivery,
+            this.mnuDeliveryLifted,
+            this.mnuDeliveryTrades,
+            this.mnuNetPosition,
+            this.mnuIntegratedNetPosition,
+            this.mnuPreviousTrades});
+            // 
+            // mnuTrades
+            // 
+            this.mnuTrades.Name = "mnuTrades";
+            this.mnuTrades.Text = "Trade Boo&k";
+            this.mnuTrades.Click += new System.EventHandler(this.mnuTrades_Click);
+            // 
+            // mnuTradesHistory
+            // 
+            this.mnuTradesHistory.Name = "mnuTradesHistory";
+            this.mnuTradesHistory.Text = "Trade &History";
+            this.mnuTradesHistory.Click += new System.EventHandler(this.mnuTradesHistory_Click);
+            // 
+            // mnuDelivery
+            // 
+            this.mnuDelivery.Name = "mnuDelivery";
+            this.mnuDelivery.Text = "&Delivery";
+            this.mnuDelivery.Click += new System.EventHandler(this.mnuDelivery_Click);
+            // 
+            // mnuDeliveryLifted
+            // 
+            this.mnuDeliveryLifted.Name = "mnuDeliveryLifted";
+            this.mnuDeliveryLifted.Text = "Delivery Li&fted";
+            this.mnuDeliveryLifted.Click += new System.EventHandler(this.mnuDeliveryLifted_Click);
+            // 
+            // mnuDeliveryTrades
+            // 
+            this.mnuDeliveryTrades.Name = "mnuDeliveryTrades";
+            this.mnuDeliveryTrades.Text = "Deliver&y Pending";
+            this.mnuDeliveryTrades.Click += new System.EventHandler(this.mnuDeliveryTrades_Click);
+            // 
+            // mnuNetPosition
+            // 
+            this.mnuNetPosition.Name = "mnuNetPosition";
+            this.mnuNetPosition.Text = "&Net Position";
+            this.mnuNetPosition.Click += new System.EventHandler(this.mnuNetPosition_Click);
+            // 
+            // mnuIntegratedNetPosition
+            // 
+            this.mnuIntegratedNetPosition.Name = "mnuIntegratedNetPosition";
+            this.mnuIntegratedNetPosition.Text = "Integrated Net Position";
+            this.mnuIntegratedNetPosition.Click += new System.EventHandler(this.mnuIntegratedNetPosition_Click);
+            // 
+            // mnuPreviousTrades
+            // 
+            this.mnuPreviousTrades.Name = "mnuPreviousTrades";
+            this.mnuPreviousTrades.Text = "Previo&us Trades";
+            this.mnuPreviousTrades.Click += new System.EventHandler(this.mnuPreviousTrades_Click);
+            // Trade windows end
             // 
             // statusStrip
             // 
@@ -166,5 +233,15 @@ namespace WindowsApplication
         // Tools menu items
 
         // View menu items
+
+        private System.Windows.Forms.ToolStripMenuItem mnuTrades;
+        private System.Windows.Forms.ToolStripMenuItem mnuTradesHistory;
+        private System.Windows.Forms.ToolStripMenuItem mnuDelivery;
+        private System.Windows.Forms.ToolStripMenuItem mnuDeliveryLifted;
+        private System.Windows.Forms.ToolStripMenuItem mnuDeliveryTrades;
+        private System.Windows.Forms.ToolStripMenuItem mnuNetPosition;
+        private System.Windows.Forms.ToolStripMenuItem mnuIntegratedNetPosition;
+        private System.Windows.Forms.ToolStripMenuItem mnuPreviousTrades;
+        // Trade windows end
     }
 }

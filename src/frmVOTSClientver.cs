@@ -199,6 +199,48 @@ namespace WindowsApplication
 
         #region View menu
 
+        private void mnuTrades_Click(object sender, EventArgs e)
+        {
+            showOwned(new Forms.View.frmTrades());
+        }
+
+        private void mnuTradesHistory_Click(object sender, EventArgs e)
+        {
+            showOwned(new Forms.View.frmTradesHistory());
+        }
+
+        private void mnuDelivery_Click(object sender, EventArgs e)
+        {
+            showOwned(new Forms.View.frmDelivery());
+        }
+
+        private void mnuDeliveryLifted_Click(object sender, EventArgs e)
+        {
+            showOwned(new Forms.View.frmDeliveryLifted());
+        }
+
+        private void mnuDeliveryTrades_Click(object sender, EventArgs e)
+        {
+            showOwned(new Forms.View.frmDeliveryTrades());
+        }
+
+        private void mnuNetPosition_Click(object sender, EventArgs e)
+        {
+            showOwned(new Forms.View.frmNetPosition());
+        }
+
+        private void mnuIntegratedNetPosition_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmIntegratedNetPosition());
+        }
+
+        private void mnuPreviousTrades_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmPreviousTrades());
+        }
+
+        // Trade windows end
+
         #endregion
     }
 }
