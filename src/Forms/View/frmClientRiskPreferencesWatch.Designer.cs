@@ -160,7 +160,7 @@ namespace WindowsApplication.Forms.View
 
         private void sizeToFitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            foreach (DataBoundColumn col in grdClientRiskPreferenceWatch.Columns)
+            foreach (Column col in grdClientRiskPreferenceWatch.Columns)
             {
                 col.Width = col.GetFittedWidth();
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using WindowsApplication.Properties;
-using WindowsApplication.DataController;
 using Xceed.Grid;
 using WindowsApplication.Dataset;
 using Xceed.Grid.Editors;

@@ -212,6 +212,9 @@ namespace WindowsApplication.Forms.View
             this.dataRowTemplate1.Cells.Add(this.celldataRowTemplate1Time6);
             this.dataRowTemplate1.Cells.Add(this.celldataRowTemplate1Message6);
             this.dataRowTemplate1.Cells.Add(this.celldataRowTemplate1Target6);
+            this.celldataRowTemplate1Time6.Initialize("Time");
+            this.celldataRowTemplate1Message6.Initialize("Message");
+            this.celldataRowTemplate1Target6.Initialize("Target");
             // 
             // messageLogBindingSource
             // 
@@ -229,6 +232,9 @@ namespace WindowsApplication.Forms.View
             this.columnManagerRow1.Cells.Add(this.cellcolumnManagerRow1Time32);
             this.columnManagerRow1.Cells.Add(this.cellcolumnManagerRow1Message32);
             this.columnManagerRow1.Cells.Add(this.cellcolumnManagerRow1Target6);
+            this.cellcolumnManagerRow1Time32.Initialize("Time");
+            this.cellcolumnManagerRow1Message32.Initialize("Message");
+            this.cellcolumnManagerRow1Target6.Initialize("Target");
             // 
             // colTime4
             // 
@@ -330,16 +336,19 @@ namespace WindowsApplication.Forms.View
             // 
             this.colTime6.Title = "Time";
             this.colTime6.VisibleIndex = 0;
+            this.colTime6.Initialize("Time");
             // 
             // colMessage6
             // 
             this.colMessage6.Title = "Message";
             this.colMessage6.VisibleIndex = 1;
+            this.colMessage6.Initialize("Message");
             // 
             // colTarget6
             // 
             this.colTarget6.Title = "Target";
             this.colTarget6.VisibleIndex = 2;
+            this.colTarget6.Initialize("Target");
             // 
             // frmMessageLog
             // 

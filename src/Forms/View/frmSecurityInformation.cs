@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using VOTS_Client_1_March_Fentaria.UserControls;
-using VOTS_BusinessLogicLayer;
 
 namespace WindowsApplication.Forms.View
 {

@@ -75,7 +75,7 @@ namespace WindowsApplication.Forms.View
 
         private void sizeToFitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            foreach (Xceed.Grid.DataBoundColumn objCol in grdSecurityList.Columns)
+            foreach (Xceed.Grid.Column objCol in grdSecurityList.Columns)
             {
                 objCol.Width = objCol.GetFittedWidth();
             }

@@ -4,10 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Xceed.Grid;
-using WindowsApplication.Forms.Model;
-using WindowsApplication.Forms.Controller;
 using WindowsApplication.Forms.ContexMenuForm;
-using WindowsApplication.Model;
 using WindowsApplication.Properties;
 #endregion
 
@@ -765,9 +762,8 @@ namespace WindowsApplication.Forms.View
 
             private void sizeToFitToolStripMenuItem_Click(object sender, EventArgs e)
             {
-                // The foreach casts every grid column to DataBoundColumn, so adding a column of
-                // another type would throw InvalidCastException here.
-                foreach (DataBoundColumn Column in grdSuspendedSecurities.Columns)
+                // The grid's columns are plain Column objects, so the loop takes them as Column.
+                foreach (Column Column in grdSuspendedSecurities.Columns)
                 {
                     // Each column is set to the width its current content needs. With no rows, the
                     // width comes from the header alone. Nothing is saved, so the widths last only

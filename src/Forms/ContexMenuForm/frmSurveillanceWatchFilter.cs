@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace WindowsApplication.Forms.ContexMenuForm
+{
+    public partial class frmSurveillanceWatchFilter : Form
+    {
+        /// <summary>
+        /// Controls carry no event handlers; Apply and Cancel do nothing yet.
+        /// </summary>
+        public frmSurveillanceWatchFilter()
+        {
+            InitializeComponent();
+        }
+    }
+}
