@@ -92,6 +92,128 @@ namespace WindowsApplication
             // 
             this.mnuView.Name = "mnuView";
             this.mnuView.Text = "&View";
+
+            this.mnuAdminMessages = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBhavCopy = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuClientRiskPreferencesWatch = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDealerClientMapView = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuExchangeConnectionStatus = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLimitSet = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMessageLog = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNoDeliverySecurity = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOrderHistory = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuParticipant = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSecurityInformation = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSecurityList = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSettlement = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSurveillanceWatch = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSuspendedSecurities = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuView.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuAdminMessages,
+            this.mnuBhavCopy,
+            this.mnuClientRiskPreferencesWatch,
+            this.mnuDealerClientMapView,
+            this.mnuExchangeConnectionStatus,
+            this.mnuLimitSet,
+            this.mnuMessageLog,
+            this.mnuNoDeliverySecurity,
+            this.mnuOrderHistory,
+            this.mnuParticipant,
+            this.mnuSecurityInformation,
+            this.mnuSecurityList,
+            this.mnuSettlement,
+            this.mnuSurveillanceWatch,
+            this.mnuSuspendedSecurities});
+            // 
+            // mnuAdminMessages
+            // 
+            this.mnuAdminMessages.Name = "mnuAdminMessages";
+            this.mnuAdminMessages.Text = "&Admin Messages";
+            this.mnuAdminMessages.Click += new System.EventHandler(this.mnuAdminMessages_Click);
+            // 
+            // mnuBhavCopy
+            // 
+            this.mnuBhavCopy.Name = "mnuBhavCopy";
+            this.mnuBhavCopy.Text = "&Bhav Copy (Equity)";
+            this.mnuBhavCopy.Click += new System.EventHandler(this.mnuBhavCopy_Click);
+            // 
+            // mnuClientRiskPreferencesWatch
+            // 
+            this.mnuClientRiskPreferencesWatch.Name = "mnuClientRiskPreferencesWatch";
+            this.mnuClientRiskPreferencesWatch.Text = "Client &Risk Preference Watch";
+            this.mnuClientRiskPreferencesWatch.Click += new System.EventHandler(this.mnuClientRiskPreferencesWatch_Click);
+            // 
+            // mnuDealerClientMapView
+            // 
+            this.mnuDealerClientMapView.Name = "mnuDealerClientMapView";
+            this.mnuDealerClientMapView.Text = "Client &Mapping List";
+            this.mnuDealerClientMapView.Click += new System.EventHandler(this.mnuDealerClientMapView_Click);
+            // 
+            // mnuExchangeConnectionStatus
+            // 
+            this.mnuExchangeConnectionStatus.Name = "mnuExchangeConnectionStatus";
+            this.mnuExchangeConnectionStatus.Text = "&Exchange Connection Status";
+            this.mnuExchangeConnectionStatus.Click += new System.EventHandler(this.mnuExchangeConnectionStatus_Click);
+            // 
+            // mnuLimitSet
+            // 
+            this.mnuLimitSet.Name = "mnuLimitSet";
+            this.mnuLimitSet.Text = "Client &Limits";
+            this.mnuLimitSet.Click += new System.EventHandler(this.mnuLimitSet_Click);
+            // 
+            // mnuMessageLog
+            // 
+            this.mnuMessageLog.Name = "mnuMessageLog";
+            this.mnuMessageLog.Text = "Messa&ges";
+            this.mnuMessageLog.Click += new System.EventHandler(this.mnuMessageLog_Click);
+            // 
+            // mnuNoDeliverySecurity
+            // 
+            this.mnuNoDeliverySecurity.Name = "mnuNoDeliverySecurity";
+            this.mnuNoDeliverySecurity.Text = "&No Delivery Scrip";
+            this.mnuNoDeliverySecurity.Click += new System.EventHandler(this.mnuNoDeliverySecurity_Click);
+            // 
+            // mnuOrderHistory
+            // 
+            this.mnuOrderHistory.Name = "mnuOrderHistory";
+            this.mnuOrderHistory.Text = "&Order History";
+            this.mnuOrderHistory.Click += new System.EventHandler(this.mnuOrderHistory_Click);
+            // 
+            // mnuParticipant
+            // 
+            this.mnuParticipant.Name = "mnuParticipant";
+            this.mnuParticipant.Text = "&Participant";
+            this.mnuParticipant.Click += new System.EventHandler(this.mnuParticipant_Click);
+            // 
+            // mnuSecurityInformation
+            // 
+            this.mnuSecurityInformation.Name = "mnuSecurityInformation";
+            this.mnuSecurityInformation.Text = "Scrip &Information";
+            this.mnuSecurityInformation.Click += new System.EventHandler(this.mnuSecurityInformation_Click);
+            // 
+            // mnuSecurityList
+            // 
+            this.mnuSecurityList.Name = "mnuSecurityList";
+            this.mnuSecurityList.Text = "Security Lis&t";
+            this.mnuSecurityList.Click += new System.EventHandler(this.mnuSecurityList_Click);
+            // 
+            // mnuSettlement
+            // 
+            this.mnuSettlement.Name = "mnuSettlement";
+            this.mnuSettlement.Text = "&Settlement List";
+            this.mnuSettlement.Click += new System.EventHandler(this.mnuSettlement_Click);
+            // 
+            // mnuSurveillanceWatch
+            // 
+            this.mnuSurveillanceWatch.Name = "mnuSurveillanceWatch";
+            this.mnuSurveillanceWatch.Text = "Sur&veillance Monitor";
+            this.mnuSurveillanceWatch.Click += new System.EventHandler(this.mnuSurveillanceWatch_Click);
+            // 
+            // mnuSuspendedSecurities
+            // 
+            this.mnuSuspendedSecurities.Name = "mnuSuspendedSecurities";
+            this.mnuSuspendedSecurities.Text = "Suspended Se&curities";
+            this.mnuSuspendedSecurities.Click += new System.EventHandler(this.mnuSuspendedSecurities_Click);
             // 
             // statusStrip
             // 
@@ -166,5 +288,21 @@ namespace WindowsApplication
         // Tools menu items
 
         // View menu items
+
+        private System.Windows.Forms.ToolStripMenuItem mnuAdminMessages;
+        private System.Windows.Forms.ToolStripMenuItem mnuBhavCopy;
+        private System.Windows.Forms.ToolStripMenuItem mnuClientRiskPreferencesWatch;
+        private System.Windows.Forms.ToolStripMenuItem mnuDealerClientMapView;
+        private System.Windows.Forms.ToolStripMenuItem mnuExchangeConnectionStatus;
+        private System.Windows.Forms.ToolStripMenuItem mnuLimitSet;
+        private System.Windows.Forms.ToolStripMenuItem mnuMessageLog;
+        private System.Windows.Forms.ToolStripMenuItem mnuNoDeliverySecurity;
+        private System.Windows.Forms.ToolStripMenuItem mnuOrderHistory;
+        private System.Windows.Forms.ToolStripMenuItem mnuParticipant;
+        private System.Windows.Forms.ToolStripMenuItem mnuSecurityInformation;
+        private System.Windows.Forms.ToolStripMenuItem mnuSecurityList;
+        private System.Windows.Forms.ToolStripMenuItem mnuSettlement;
+        private System.Windows.Forms.ToolStripMenuItem mnuSurveillanceWatch;
+        private System.Windows.Forms.ToolStripMenuItem mnuSuspendedSecurities;
     }
 }

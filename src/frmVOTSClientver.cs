@@ -199,6 +199,81 @@ namespace WindowsApplication
 
         #region View menu
 
+        private void mnuAdminMessages_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmAdminMessages());
+        }
+
+        private void mnuBhavCopy_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmBhavCopy_Equity_());
+        }
+
+        private void mnuClientRiskPreferencesWatch_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmClientRiskPreferencesWatch());
+        }
+
+        private void mnuDealerClientMapView_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmDealerClientMapView());
+        }
+
+        private void mnuExchangeConnectionStatus_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmExchangeConnectionStatus());
+        }
+
+        private void mnuLimitSet_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmLimitSet());
+        }
+
+        private void mnuMessageLog_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmMessageLog());
+        }
+
+        private void mnuNoDeliverySecurity_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmNoDeliverySecurity());
+        }
+
+        private void mnuOrderHistory_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmOrderHistory());
+        }
+
+        private void mnuParticipant_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmParticipant());
+        }
+
+        private void mnuSecurityInformation_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmSecurityInformation());
+        }
+
+        private void mnuSecurityList_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmSecurityList());
+        }
+
+        private void mnuSettlement_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmSettlement());
+        }
+
+        private void mnuSurveillanceWatch_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmSurveillanceWatch());
+        }
+
+        private void mnuSuspendedSecurities_Click(object sender, EventArgs e)
+        {
+            showChild(new Forms.View.frmSuspendedSecurities());
+        }
+
         #endregion
     }
 }

@@ -42,6 +42,8 @@ namespace Xceed.Grid
 
         public event EventHandler SortDirectionChanged;
 
+        public int GetFittedWidth() => grid != null ? grid.FittedWidth(this) : Width;
+
         public void Initialize(string fieldName, Type dataType) => field = fieldName;
     }
 
@@ -50,8 +52,6 @@ namespace Xceed.Grid
         public string FieldName => Key;
 
         public string NullText { get; set; }
-
-        public int GetFittedWidth() => grid != null ? grid.FittedWidth(this) : Width;
 
         public void Initialize(string fieldName) => field = fieldName;
     }
