@@ -26,6 +26,7 @@ namespace WindowsApplication.Tests
         public const string User = "trader1";
         public frmVOTSClientver Main;
         private readonly Process server;
+        private readonly int savedPort;
 
         public AppFixture()
         {
@@ -41,6 +42,7 @@ namespace WindowsApplication.Tests
                 RedirectStandardInput = true
             });
             WaitFor(() => PortOpen(18060) && PortOpen(18061));
+            savedPort = Properties.Settings.Default.LiveServerPort;
             Properties.Settings.Default.LiveServerPort = 18060;
             ManualResetEvent ready = new ManualResetEvent(false);
             Thread ui = new Thread(() =>
@@ -118,6 +120,9 @@ namespace WindowsApplication.Tests
             {
             }
             server.Kill();
+            // The windows save the settings, so the port is put back for the program.
+            Properties.Settings.Default.LiveServerPort = savedPort;
+            Properties.Settings.Default.Save();
         }
     }
 }
