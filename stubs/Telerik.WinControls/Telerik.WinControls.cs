@@ -80,6 +80,10 @@ namespace Telerik.WinControls.UI
     {
         public RadElement RootElement { get; } = new RadElement();
         public DateTime NullDate { get; set; }
+        /// <summary>The designer sets Text to the control's name; a text that is no date leaves the value as it is.</summary>
+        public override string Text { get { return base.Text; } set { DateTime d; if (DateTime.TryParse(value, out d)) base.Text = value; } }
+        /// <summary>A value past MinDate or MaxDate is taken as that bound (callers set MaxDate to Now, then Value to Now again).</summary>
+        public new DateTime Value { get { return base.Value; } set { base.Value = value > MaxDate ? MaxDate : value < MinDate ? MinDate : value; } }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }

@@ -54,6 +54,13 @@ namespace WindowsApplication.Forms.View
         }
         private void updateGrid(string message)
         {
+            // Confirmations arrive on the service's callback thread, so the grid is rebuilt on
+            // the window's own thread.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Classes.clsMarketwatch.updateTradeConfirmationDelegate(updateGrid), message);
+                return;
+            }
             // Trade confirmations trigger a full recalculation; the message content itself is
             // ignored.
             btnRefresh_Click(new object(), new EventArgs());
