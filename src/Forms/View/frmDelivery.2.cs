@@ -95,12 +95,12 @@ namespace WindowsApplication.Forms.View
                         if (r.Cells["BuyOrSell"].Value.ToString() == "B")
                         {
                             BQ = BQ + Int64.Parse(r.Cells["Quantity"].Value.ToString());
-                            BuyVal = BuyVal + Double.Parse(r.Cells["Price"].Value.ToString());
+                            BuyVal = BuyVal + Double.Parse(r.Cells["Price"].Value.ToString()) * Int64.Parse(r.Cells["Quantity"].Value.ToString());
                         }
                         else
                         {
                             SQ = SQ + Int64.Parse(r.Cells["Quantity"].Value.ToString());
-                            SellVal = SellVal + Double.Parse(r.Cells["Price"].Value.ToString());
+                            SellVal = SellVal + Double.Parse(r.Cells["Price"].Value.ToString()) * Int64.Parse(r.Cells["Quantity"].Value.ToString());
                         }
                     }
                     else
@@ -113,12 +113,12 @@ namespace WindowsApplication.Forms.View
                     if (r.Cells["BuyOrSell"].Value.ToString() == "B")
                     {
                         BQ = BQ + Int64.Parse(r.Cells["Quantity"].Value.ToString());
-                        BuyVal = BuyVal + Double.Parse(r.Cells["Price"].Value.ToString());
+                        BuyVal = BuyVal + Double.Parse(r.Cells["Price"].Value.ToString()) * Int64.Parse(r.Cells["Quantity"].Value.ToString());
                     }
                     else
                     {
                         SQ = SQ + Int64.Parse(r.Cells["Quantity"].Value.ToString());
-                        SellVal = SellVal + Double.Parse(r.Cells["Price"].Value.ToString());
+                        SellVal = SellVal + Double.Parse(r.Cells["Price"].Value.ToString()) * Int64.Parse(r.Cells["Quantity"].Value.ToString());
                     }
                 }
             }

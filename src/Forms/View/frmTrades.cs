@@ -195,15 +195,14 @@ namespace WindowsApplication.Forms.View
                         if (dr.Cells["BuyOrSell"].Value.ToString() == "B")
                         {
                             BQInt += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                            // Values are summed from the Price cell alone, not price times
-                            // quantity, so the ATP below divides summed prices by summed
-                            // quantities.
-                            BVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                            // Values are price times quantity, so the ATP below is the
+                            // quantity-weighted average price.
+                            BVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                         }
                         else
                         {
                             SQInt += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                            SVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                            SVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                         }
                         
                     }
@@ -218,12 +217,12 @@ namespace WindowsApplication.Forms.View
                     if (dr.Cells["BuyOrSell"].Value.ToString() == "B")
                     {
                         BQInt += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                        BVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                        BVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                     }
                     else
                     {
                         SQInt += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                        SVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                        SVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                     }
 
                 }

@@ -209,12 +209,12 @@ namespace WindowsApplication.Forms.View
                             if (dr.Cells["BuyOrSell"].Value.ToString() == "B")
                             {
                                 buyQty += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                                buyVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                                buyVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                             }
                             else
                             {
                                 sellQty += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                                sellVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                                sellVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                             }
                         }
                         else
@@ -227,12 +227,12 @@ namespace WindowsApplication.Forms.View
                         if (dr.Cells["trdBuyOrSell"].Value.ToString() == "B")
                         {
                             buyQty += long.Parse(dr.Cells["trdQuantity"].Value.ToString());
-                            buyVal += double.Parse(dr.Cells["trdPrice"].Value.ToString());
+                            buyVal += double.Parse(dr.Cells["trdPrice"].Value.ToString()) * long.Parse(dr.Cells["trdQuantity"].Value.ToString());
                         }
                         else
                         {
                             sellQty += long.Parse(dr.Cells["trdQuantity"].Value.ToString());
-                            sellVal += double.Parse(dr.Cells["trdPrice"].Value.ToString());
+                            sellVal += double.Parse(dr.Cells["trdPrice"].Value.ToString()) * long.Parse(dr.Cells["trdQuantity"].Value.ToString());
                         }
                     }
                 }
