@@ -235,7 +235,7 @@ namespace WindowsApplication
 
         private void mnuMessageLog_Click(object sender, EventArgs e)
         {
-            showChild(new Forms.View.frmMessageLog());
+            showOwned(new Forms.View.frmMessageLog());
         }
 
         private void mnuNoDeliverySecurity_Click(object sender, EventArgs e)

@@ -159,6 +159,7 @@ namespace WindowsApplication.Forms.View
             this.colTarget6 = new Xceed.Grid.DataBoundColumn();
             this.cellcolumnManagerRow1Target6 = new Xceed.Grid.ColumnManagerCell();
             this.celldataRowTemplate1Target6 = new Xceed.Grid.DataCell();
+            this.tmrMessageLog = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.grdMessagesLog)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataRowTemplate1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.messageLogBindingSource)).BeginInit();
@@ -350,6 +351,11 @@ namespace WindowsApplication.Forms.View
             this.colTarget6.VisibleIndex = 2;
             this.colTarget6.Initialize("Target");
             // 
+            // tmrMessageLog
+            // 
+            this.tmrMessageLog.Interval = 1000;
+            this.tmrMessageLog.Tick += new System.EventHandler(this.tmrMessageLog_Tick);
+            // 
             // frmMessageLog
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -523,6 +529,7 @@ namespace WindowsApplication.Forms.View
         private Xceed.Grid.DataCell celldataRowTemplate1Time6;
         private Xceed.Grid.DataCell celldataRowTemplate1Message6;
         private Xceed.Grid.DataCell celldataRowTemplate1Target6;
+        private System.Windows.Forms.Timer tmrMessageLog;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1Time32;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1Message32;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1Target6;

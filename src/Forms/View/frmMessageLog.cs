@@ -118,6 +118,7 @@ namespace WindowsApplication.Forms.View
             // Rebinds the grid from the designer dataset to the shared message table, so every log
             // window shows the same rows.
             messageLogBindingSource.DataSource = clsMarketwatch.dtMessageLog;
+            tmrMessageLog.Start();
 
             if (isDock)
             {
@@ -133,6 +134,18 @@ namespace WindowsApplication.Forms.View
             // Fits every column again, including the hidden Target, after the data source is set
             // so widths follow the loaded rows.
             sizeToFitToolStripMenuItem_Click(sender, e);
+        }
+
+        /// <summary>
+        /// clsMarketwatch replaces dtMessageLog with a new table at each login and reconnect, so
+        /// the grid is rebound to the table of the moment.
+        /// </summary>
+        private void tmrMessageLog_Tick(object sender, EventArgs e)
+        {
+            if (messageLogBindingSource.DataSource != clsMarketwatch.dtMessageLog)
+            {
+                messageLogBindingSource.DataSource = clsMarketwatch.dtMessageLog;
+            }
         }
 
         private void frmMessageLog_KeyDown(object sender, KeyEventArgs e)
