@@ -478,14 +478,15 @@ namespace WindowsApplication
                         // for the drag-and-drop operation.
                         object dataObject = CreateDataObject();
 
+                        // Done. Cleared before the drag starts: the drag loop still delivers
+                        // MouseMove here, which would otherwise start a second drag inside it.
+                        m_mouseLocation = Point.Empty;
+
                         if (dataObject != null)
                         {
                             // Start Drag-and-Drop and let user move data.
                             this.grdMarketWatch.DoDragDrop(dataObject, DragDropEffects.Move);
                         }
-
-                        // Done.
-                        m_mouseLocation = Point.Empty;
                     }
                 }
             }
@@ -530,8 +531,9 @@ namespace WindowsApplication
                                 {
                                     // Every cell value is followed by a tab, including the last
                                     // one. InsertNewRows relies on this when it skips the final
-                                    // split element.
-                                    oldMarketWatch = oldMarketWatch + cell.Value.ToString() + "\t"; ;
+                                    // split element. An empty cell (Market Type, Status, ND of an
+                                    // added scrip) gives an empty field.
+                                    oldMarketWatch = oldMarketWatch + cell.Value + "\t"; ;
                                 }
                                 oldMarketWatch += Environment.NewLine;
                             }

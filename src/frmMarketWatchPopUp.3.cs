@@ -581,12 +581,13 @@ namespace WindowsApplication
                     if ((Math.Abs(m_mouseLocation.X - e.X) > 3) || (Math.Abs(m_mouseLocation.Y - e.Y) > 3))
                     {
                         object dataObject = this.CreateDataObject();
+                        // Clearing the point limits each press to at most one drag. It is cleared
+                        // before the drag starts, because the drag loop still delivers MouseMove.
+                        m_mouseLocation = Point.Empty;
                         if (dataObject != null)
                         {
                             grdMarketWatchPopUp.DoDragDrop(dataObject, DragDropEffects.Move);
                         }
-                        // Clearing the point limits each press to at most one drag.
-                        m_mouseLocation = Point.Empty;
                     }
                 }
             }
@@ -621,7 +622,7 @@ namespace WindowsApplication
                                 // Each cell value is followed by a tab and each row ends with a
                                 // newline. For example, two cells A and B give "A\tB\t" plus a
                                 // newline.
-                                str = str + cell.Value.ToString() + "\t";
+                                str = str + cell.Value + "\t";
                             }
                             str = str + Environment.NewLine;
                         }
