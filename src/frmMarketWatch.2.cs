@@ -764,6 +764,12 @@ namespace WindowsApplication
         {
             try
             {
+                // Quotes arrive on the broadcast callback thread; the form is updated on its UI thread.
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new clsMarketwatch.updatePriceDelegate(updatePrice), scripCode, buyQty, buyPrice, sellPrice, sellQty, high, low, open, close, avgTradedPrice, lastTradedPrice, lastTradedTime, volume, value, change, lastUpdateTime, lastTradedQuantity);
+                    return;
+                }
                 //For Advanced Grid
                 Xceed.Grid.DataRow currRow = (Xceed.Grid.DataRow)scripFinder[scripCode];
                 // A code not in scripFinder, such as one whose row was deleted, makes the update a

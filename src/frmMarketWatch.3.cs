@@ -19,6 +19,12 @@ namespace WindowsApplication
         {
             try
             {
+                // Quotes arrive on the broadcast callback thread; the form is updated on its UI thread.
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new clsMarketwatch.updateSellPriceDelegate(updateSellPrice), scripCode, sellQty, sellPrice, lastUpdateTime);
+                    return;
+                }
                 DataRow currRow = (DataRow)scripFinder[scripCode];
                 if (currRow != null)
                 {
@@ -42,6 +48,11 @@ namespace WindowsApplication
         {
             try
             {
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new clsMarketwatch.updateBuyPriceDelegate(updateBuyPrice), scripCode, buyQty, buyPrice, lastUpdateTime);
+                    return;
+                }
                 DataRow currRow = (DataRow)scripFinder[scripCode];
                 if (currRow != null)
                 {
@@ -71,6 +82,11 @@ namespace WindowsApplication
         {
             try
             {
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new clsMarketwatch.updateBuySellPriceDelegate(updateBuySellPrice), scripCode, buyQty, buyPrice, sellQty, sellPrice, lastUpdateTime, exchange, LTQ, LTP, Volume, High, Low, Open, Close, ATP, Value, TotalBuyQty, TotalSellQty, OpenInterest);
+                    return;
+                }
                 if (scripFinder != null)
                 {
                     // Scrips not listed in this window are ignored silently, because the finder
@@ -147,6 +163,11 @@ namespace WindowsApplication
         {
             try
             {
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new clsMarketwatch.updateLastTradePriceDelegate(updateLastTradedPrice), scripCode, high, low, open, close, avgTradedPrice, lastTradedPrice, lastTradedTime, volume, value, change, lastUpdateTime, lastTradedQuantity);
+                    return;
+                }
                 DataRow currRow = (DataRow)scripFinder[scripCode];
                 if (currRow != null)
                 {

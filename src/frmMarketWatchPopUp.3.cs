@@ -245,6 +245,12 @@ namespace WindowsApplication
         /// </summary>
         public void updateSellPrice(string scripCode, long sellQty, decimal sellPrice, DateTime lastUpdateTime)
         {
+            // Quotes arrive on the broadcast callback thread; the form is updated on its UI thread.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new clsMarketwatch.updateSellPriceDelegate(updateSellPrice), scripCode, sellQty, sellPrice, lastUpdateTime);
+                return;
+            }
             DataRow dr = (DataRow)scripFinder[scripCode];
             if (dr != null)
             {
@@ -262,6 +268,11 @@ namespace WindowsApplication
 
         public void updateBuyPrice(string scripCode, long buyQty, decimal buyPrice, DateTime lastUpdateTime)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new clsMarketwatch.updateBuyPriceDelegate(updateBuyPrice), scripCode, buyQty, buyPrice, lastUpdateTime);
+                return;
+            }
             DataRow dr = (DataRow)scripFinder[scripCode];
             if (dr != null)
             {
@@ -282,6 +293,11 @@ namespace WindowsApplication
                                             , long LTQ, decimal LTP, decimal Volume, decimal High, decimal Low,  decimal Open, decimal Close, decimal ATP, decimal Value
                                             , long TotalBuyQty,   long TotalSellQty, decimal OpenInterest)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new clsMarketwatch.updateBuySellPriceDelegate(updateBuySellPrice), scripCode, buyQty, buyPrice, sellQty, sellPrice, lastUpdateTime, exchange, LTQ, LTP, Volume, High, Low, Open, Close, ATP, Value, TotalBuyQty, TotalSellQty, OpenInterest);
+                return;
+            }
             // The row is looked up by scrip code; codes that are not in the grid are ignored
             // without error.
             DataRow dr = (DataRow)scripFinder[scripCode];
@@ -331,6 +347,11 @@ namespace WindowsApplication
         /// </summary>
         public void updateLastTradedPrice(string scripCode, decimal high, decimal low, decimal open, decimal close, decimal avgTradedPrice, decimal lastTradedPrice, DateTime lastTradedTime, decimal volume, decimal value, decimal change, DateTime lastUpdateTime, Int64 lastTradedQuantity)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new clsMarketwatch.updateLastTradePriceDelegate(updateLastTradedPrice), scripCode, high, low, open, close, avgTradedPrice, lastTradedPrice, lastTradedTime, volume, value, change, lastUpdateTime, lastTradedQuantity);
+                return;
+            }
             DataRow dr = (DataRow)scripFinder[scripCode];
             if (dr != null)
             {

@@ -109,6 +109,12 @@ namespace WindowsApplication.Forms.Market
             decimal avgTradedPrice, decimal lastTradedPrice, DateTime lastTradedTime,
             decimal volume, decimal value, decimal change, DateTime lastUpdateTime, long lastTradedQuantity)
         {
+            // Quotes arrive on the broadcast callback thread; the form is updated on its UI thread.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new clsMarketwatch.updateBestFivePriceDelegate(updatePrice), scripCode, buyQty, buyPrice, sellPrice, sellQty, high, low, open, close, avgTradedPrice, lastTradedPrice, lastTradedTime, volume, value, change, lastUpdateTime, lastTradedQuantity);
+                return;
+            }
             // The labels use Math.Round with its default banker's rounding, so 2.345 shows as
             // 2.34.
             lblLTQValue.Text = lastTradedQuantity.ToString() + "@" + Math.Round(lastTradedPrice, 2).ToString();
@@ -128,6 +134,11 @@ namespace WindowsApplication.Forms.Market
             decimal avgTradedPrice, decimal lastTradedPrice, DateTime lastTradedTime,
             decimal volume, decimal value, decimal change, DateTime lastUpdateTime, long lastTradedQuantity)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new clsMarketwatch.updateBestFiveLastTradePriceDelegate(updateLastTradedPrice), scripCode, high, low, open, close, avgTradedPrice, lastTradedPrice, lastTradedTime, volume, value, change, lastUpdateTime, lastTradedQuantity);
+                return;
+            }
             lblHighValue.Text = Math.Round(high, 2).ToString();
             lblLowValue.Text = Math.Round(low, 2).ToString();
             lblOpenValue.Text = Math.Round(open, 2).ToString();
@@ -151,6 +162,11 @@ namespace WindowsApplication.Forms.Market
             long LTQ, decimal LTP, DateTime LTT, decimal volume, decimal value, decimal ATP, decimal change, decimal High,
             decimal Low, decimal Open, decimal Close, decimal wkHigh, decimal wkLow, decimal DPR, long totalBuyQty, long totalSellQty)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new clsMarketwatch.updateBestFiveupdateBestFivePriceDelegate(updateBestFivePrice), scripCode, buyQty1, buyQty2, buyQty3, buyQty4, buyQty5, buyPrice1, buyPrice2, buyPrice3, buyPrice4, buyPrice5, sellPrice1, sellPrice2, sellPrice3, sellPrice4, sellPrice5, sellQty1, sellQty2, sellQty3, sellQty4, sellQty5, LTQ, LTP, LTT, volume, value, ATP, change, High, Low, Open, Close, wkHigh, wkLow, DPR, totalBuyQty, totalSellQty);
+                return;
+            }
             lbBuyPrice.FormattingEnabled = true;
             lbBuyPrice.HorizontalScrollbar = false;
             lbBuyPrice.ScrollAlwaysVisible = false;
