@@ -13,7 +13,8 @@ namespace Xceed.Grid
 
         internal string Key => field ?? (field = Title);
 
-        public string Title { get { return title; } set { title = value; grid?.ShowColumns(); } }
+        // A column given only a field name (Initialize) is headed by it.
+        public string Title { get { return title ?? field; } set { title = value; grid?.ShowColumns(); } }
 
         public override bool Visible { get { return base.Visible; } set { base.Visible = value; grid?.ShowColumns(); } }
 
