@@ -254,26 +254,6 @@ namespace WindowsApplication.Forms.Order
             this.dataRowTemplate1.Cells.Add(this.celldataRowTemplate1LastModifiedTime39);
             this.dataRowTemplate1.Cells.Add(this.celldataRowTemplate1OrderTime31);
             this.dataRowTemplate1.Cells.Add(this.celldataRowTemplate1OrderEntryTime39);
-            this.celldataRowTemplate1LoginId30.Initialize("LoginId");
-            this.celldataRowTemplate1ExchangeCode40.Initialize("Exchange Code");
-            this.celldataRowTemplate1TraderId39.Initialize("Trader Id");
-            this.celldataRowTemplate1MemberId39.Initialize("Member Id");
-            this.celldataRowTemplate1ScripName39.Initialize("Scrip Name");
-            this.celldataRowTemplate1ScripCode39.Initialize("Scrip Code");
-            this.celldataRowTemplate1OrderType39.Initialize("Order Type");
-            this.celldataRowTemplate1BuyOrSell30.Initialize("BuyOrSell");
-            this.celldataRowTemplate1PendingQuantity39.Initialize("Pending Quantity");
-            this.celldataRowTemplate1Price39.Initialize("Price");
-            this.celldataRowTemplate1TotalQuantity39.Initialize("Total Quantity");
-            this.celldataRowTemplate1ProOrCli30.Initialize("ProOrCli");
-            this.celldataRowTemplate1ClientCode39.Initialize("Client Code");
-            this.celldataRowTemplate1ExchOrdNo39.Initialize("Exch Ord No");
-            this.celldataRowTemplate1Status39.Initialize("Status");
-            this.celldataRowTemplate1DisclosedQuantity39.Initialize("Disclosed Quantity");
-            this.celldataRowTemplate1TriggerPrice39.Initialize("Trigger Price");
-            this.celldataRowTemplate1LastModifiedTime39.Initialize("Last Modified Time");
-            this.celldataRowTemplate1OrderTime31.Initialize("Order Time");
-            this.celldataRowTemplate1OrderEntryTime39.Initialize("Order Entry Time");
             // 
             // dataSet1BindingSource
             // 
@@ -308,26 +288,6 @@ namespace WindowsApplication.Forms.Order
             this.columnManagerRow1.Cells.Add(this.cellcolumnManagerRow1LastModifiedTime42);
             this.columnManagerRow1.Cells.Add(this.cellcolumnManagerRow1OrderTime25);
             this.columnManagerRow1.Cells.Add(this.cellcolumnManagerRow1OrderEntryTime42);
-            this.cellcolumnManagerRow1LoginId25.Initialize("LoginId");
-            this.cellcolumnManagerRow1ExchangeCode43.Initialize("Exchange Code");
-            this.cellcolumnManagerRow1TraderId42.Initialize("Trader Id");
-            this.cellcolumnManagerRow1MemberId42.Initialize("Member Id");
-            this.cellcolumnManagerRow1ScripName42.Initialize("Scrip Name");
-            this.cellcolumnManagerRow1ScripCode42.Initialize("Scrip Code");
-            this.cellcolumnManagerRow1OrderType42.Initialize("Order Type");
-            this.cellcolumnManagerRow1BuyOrSell25.Initialize("BuyOrSell");
-            this.cellcolumnManagerRow1PendingQuantity42.Initialize("Pending Quantity");
-            this.cellcolumnManagerRow1Price42.Initialize("Price");
-            this.cellcolumnManagerRow1TotalQuantity42.Initialize("Total Quantity");
-            this.cellcolumnManagerRow1ProOrCli25.Initialize("ProOrCli");
-            this.cellcolumnManagerRow1ClientCode42.Initialize("Client Code");
-            this.cellcolumnManagerRow1ExchOrdNo42.Initialize("Exch Ord No");
-            this.cellcolumnManagerRow1Status42.Initialize("Status");
-            this.cellcolumnManagerRow1DisclosedQuantity42.Initialize("Disclosed Quantity");
-            this.cellcolumnManagerRow1TriggerPrice42.Initialize("Trigger Price");
-            this.cellcolumnManagerRow1LastModifiedTime42.Initialize("Last Modified Time");
-            this.cellcolumnManagerRow1OrderTime25.Initialize("Order Time");
-            this.cellcolumnManagerRow1OrderEntryTime42.Initialize("Order Entry Time");
             // 
             // colLoginId23
             // 
