@@ -43,6 +43,10 @@ namespace Xceed.Grid
 
         public string GetDisplayText()
         {
+            // A row that a callback thread removed before the grid caught up shows nothing.
+            System.Data.DataRowView view = ParentRow?.item as System.Data.DataRowView;
+            if (view != null && (view.Row.RowState == System.Data.DataRowState.Deleted || view.Row.RowState == System.Data.DataRowState.Detached && !view.IsNew))
+                return "";
             object v = Value;
             string format = column?.FormatSpecifier;
             if (v == null)
