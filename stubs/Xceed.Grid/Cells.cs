@@ -1,8 +1,10 @@
 // Stand-in for the Xceed Grid for WinForms (Xceed.Grid), which cannot be had here: cells.
 // A data row's cell reads and writes the field of its column in the row's bound item; its events also run the
-// handlers put on the template cell it was made from.
+// handlers put on the template cell it was made from. A row whose item another thread has just removed from its
+// table shows empty cells until the grid next shows its rows.
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Xceed.Grid
@@ -39,7 +41,9 @@ namespace Xceed.Grid
             }
         }
 
-        PropertyDescriptor Property => ParentRow?.item == null ? null : grid.props?.Find(Key, true);
+        PropertyDescriptor Property => ParentRow?.item == null || Removed ? null : grid.props?.Find(Key, true);
+
+        bool Removed => (ParentRow.item as DataRowView)?.Row.RowState == DataRowState.Detached;
 
         public string GetDisplayText()
         {
