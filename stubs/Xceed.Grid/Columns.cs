@@ -1,6 +1,7 @@
 // Stand-in for the Xceed Grid for WinForms (Xceed.Grid), which cannot be had here: columns.
 // The grid shows its columns in VisibleIndex order in the columns of its DataGridView. A column is keyed by its field
-// name or, where the designer code set none, by the Title it had when the grid finished initializing.
+// name or, where the designer code set none, by the Title it had when the grid finished initializing. A column given
+// no Title shows its field name.
 using System;
 
 namespace Xceed.Grid
@@ -13,7 +14,7 @@ namespace Xceed.Grid
 
         internal string Key => field ?? (field = Title);
 
-        public string Title { get { return title; } set { title = value; grid?.ShowColumns(); } }
+        public string Title { get { return title ?? field; } set { title = value; grid?.ShowColumns(); } }
 
         public override bool Visible { get { return base.Visible; } set { base.Visible = value; grid?.ShowColumns(); } }
 
