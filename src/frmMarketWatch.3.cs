@@ -8,29 +8,23 @@ using WindowsApplication.Classes;
 using WindowsApplication.Forms.Order;
 using System.Collections.Generic;
 using Telerik.WinControls.UI;
-using WindowsApplication.UserControls;
 
 namespace WindowsApplication
 {
     public partial class frmMarketWatch : RadForm
     {
-        private GridControl grdMarketWatch;
-
         #region Marketwatch Logic
-
-        //Declare Delegates
-        private clsMarketwatch.updatePriceDelegate currDelegate = null;
-        private clsMarketwatch.updateBuyPriceDelegate currBuyDelegate = null;
-        private clsMarketwatch.updateSellPriceDelegate currSellDelegate = null;
-        private clsMarketwatch.updateLastTradePriceDelegate currLastTradePriceDelegate = null;
-        private clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate = null;
-
-
 
         public void updateSellPrice(string scripCode, long sellQty, decimal sellPrice, DateTime lastUpdateTime)
         {
             try
             {
+                // Quotes arrive on the broadcast callback thread; the form is updated on its UI thread.
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new clsMarketwatch.updateSellPriceDelegate(updateSellPrice), scripCode, sellQty, sellPrice, lastUpdateTime);
+                    return;
+                }
                 DataRow currRow = (DataRow)scripFinder[scripCode];
                 if (currRow != null)
                 {
@@ -54,6 +48,11 @@ namespace WindowsApplication
         {
             try
             {
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new clsMarketwatch.updateBuyPriceDelegate(updateBuyPrice), scripCode, buyQty, buyPrice, lastUpdateTime);
+                    return;
+                }
                 DataRow currRow = (DataRow)scripFinder[scripCode];
                 if (currRow != null)
                 {
@@ -83,6 +82,11 @@ namespace WindowsApplication
         {
             try
             {
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new clsMarketwatch.updateBuySellPriceDelegate(updateBuySellPrice), scripCode, buyQty, buyPrice, sellQty, sellPrice, lastUpdateTime, exchange, LTQ, LTP, Volume, High, Low, Open, Close, ATP, Value, TotalBuyQty, TotalSellQty, OpenInterest);
+                    return;
+                }
                 if (scripFinder != null)
                 {
                     // Scrips not listed in this window are ignored silently, because the finder
@@ -159,6 +163,11 @@ namespace WindowsApplication
         {
             try
             {
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new clsMarketwatch.updateLastTradePriceDelegate(updateLastTradedPrice), scripCode, high, low, open, close, avgTradedPrice, lastTradedPrice, lastTradedTime, volume, value, change, lastUpdateTime, lastTradedQuantity);
+                    return;
+                }
                 DataRow currRow = (DataRow)scripFinder[scripCode];
                 if (currRow != null)
                 {
@@ -490,14 +499,15 @@ namespace WindowsApplication
                         // for the drag-and-drop operation.
                         object dataObject = CreateDataObject();
 
+                        // Done. Cleared before the drag starts: the drag loop still delivers
+                        // MouseMove here, which would otherwise start a second drag inside it.
+                        m_mouseLocation = Point.Empty;
+
                         if (dataObject != null)
                         {
                             // Start Drag-and-Drop and let user move data.
                             this.grdMarketWatch.DoDragDrop(dataObject, DragDropEffects.Move);
                         }
-
-                        // Done.
-                        m_mouseLocation = Point.Empty;
                     }
                 }
             }
@@ -542,8 +552,9 @@ namespace WindowsApplication
                                 {
                                     // Every cell value is followed by a tab, including the last
                                     // one. InsertNewRows relies on this when it skips the final
-                                    // split element.
-                                    oldMarketWatch = oldMarketWatch + cell.Value.ToString() + "\t"; ;
+                                    // split element. An empty cell (Market Type, Status, ND of an
+                                    // added scrip) gives an empty field.
+                                    oldMarketWatch = oldMarketWatch + cell.Value + "\t"; ;
                                 }
                                 oldMarketWatch += Environment.NewLine;
                             }

@@ -1,7 +1,6 @@
 // Stand-in for the Xceed Grid for WinForms (Xceed.Grid), which cannot be had here: columns.
 // The grid shows its columns in VisibleIndex order in the columns of its DataGridView. A column is keyed by its field
-// name or, where the designer code set none, by the Title it had when the grid finished initializing. A column given
-// no Title shows its field name.
+// name or, where the designer code set none, by the Title it had when the grid finished initializing.
 using System;
 
 namespace Xceed.Grid
@@ -14,6 +13,7 @@ namespace Xceed.Grid
 
         internal string Key => field ?? (field = Title);
 
+        // A column given only a field name (Initialize) is headed by it.
         public string Title { get { return title ?? field; } set { title = value; grid?.ShowColumns(); } }
 
         public override bool Visible { get { return base.Visible; } set { base.Visible = value; grid?.ShowColumns(); } }
@@ -43,6 +43,8 @@ namespace Xceed.Grid
 
         public event EventHandler SortDirectionChanged;
 
+        public int GetFittedWidth() => grid != null ? grid.FittedWidth(this) : Width;
+
         public void Initialize(string fieldName, Type dataType) => field = fieldName;
     }
 
@@ -51,8 +53,6 @@ namespace Xceed.Grid
         public string FieldName => Key;
 
         public string NullText { get; set; }
-
-        public int GetFittedWidth() => grid != null ? grid.FittedWidth(this) : Width;
 
         public void Initialize(string fieldName) => field = fieldName;
     }

@@ -159,6 +159,7 @@ namespace WindowsApplication.Forms.View
             this.colTarget6 = new Xceed.Grid.DataBoundColumn();
             this.cellcolumnManagerRow1Target6 = new Xceed.Grid.ColumnManagerCell();
             this.celldataRowTemplate1Target6 = new Xceed.Grid.DataCell();
+            this.tmrMessageLog = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.grdMessagesLog)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataRowTemplate1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.messageLogBindingSource)).BeginInit();
@@ -212,6 +213,9 @@ namespace WindowsApplication.Forms.View
             this.dataRowTemplate1.Cells.Add(this.celldataRowTemplate1Time6);
             this.dataRowTemplate1.Cells.Add(this.celldataRowTemplate1Message6);
             this.dataRowTemplate1.Cells.Add(this.celldataRowTemplate1Target6);
+            this.celldataRowTemplate1Time6.Initialize("Time");
+            this.celldataRowTemplate1Message6.Initialize("Message");
+            this.celldataRowTemplate1Target6.Initialize("Target");
             // 
             // messageLogBindingSource
             // 
@@ -229,6 +233,9 @@ namespace WindowsApplication.Forms.View
             this.columnManagerRow1.Cells.Add(this.cellcolumnManagerRow1Time32);
             this.columnManagerRow1.Cells.Add(this.cellcolumnManagerRow1Message32);
             this.columnManagerRow1.Cells.Add(this.cellcolumnManagerRow1Target6);
+            this.cellcolumnManagerRow1Time32.Initialize("Time");
+            this.cellcolumnManagerRow1Message32.Initialize("Message");
+            this.cellcolumnManagerRow1Target6.Initialize("Target");
             // 
             // colTime4
             // 
@@ -330,16 +337,24 @@ namespace WindowsApplication.Forms.View
             // 
             this.colTime6.Title = "Time";
             this.colTime6.VisibleIndex = 0;
+            this.colTime6.Initialize("Time");
             // 
             // colMessage6
             // 
             this.colMessage6.Title = "Message";
             this.colMessage6.VisibleIndex = 1;
+            this.colMessage6.Initialize("Message");
             // 
             // colTarget6
             // 
             this.colTarget6.Title = "Target";
             this.colTarget6.VisibleIndex = 2;
+            this.colTarget6.Initialize("Target");
+            // 
+            // tmrMessageLog
+            // 
+            this.tmrMessageLog.Interval = 1000;
+            this.tmrMessageLog.Tick += new System.EventHandler(this.tmrMessageLog_Tick);
             // 
             // frmMessageLog
             // 
@@ -514,6 +529,7 @@ namespace WindowsApplication.Forms.View
         private Xceed.Grid.DataCell celldataRowTemplate1Time6;
         private Xceed.Grid.DataCell celldataRowTemplate1Message6;
         private Xceed.Grid.DataCell celldataRowTemplate1Target6;
+        private System.Windows.Forms.Timer tmrMessageLog;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1Time32;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1Message32;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1Target6;
