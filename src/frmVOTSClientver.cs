@@ -265,13 +265,14 @@ namespace WindowsApplication
         /// </summary>
         private frmMarketWatch findMarketWatch()
         {
-            if (this.ActiveMdiChild is frmMarketWatch)
+            // Mono can still report a market watch just closed as the active child.
+            if (this.ActiveMdiChild is frmMarketWatch && !this.ActiveMdiChild.IsDisposed)
             {
                 return (frmMarketWatch)this.ActiveMdiChild;
             }
             foreach (Form child in this.MdiChildren)
             {
-                if (child is frmMarketWatch)
+                if (child is frmMarketWatch && !child.IsDisposed)
                 {
                     return (frmMarketWatch)child;
                 }

@@ -4,7 +4,6 @@
 // table shows empty cells until the grid next shows its rows.
 using System;
 using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
 
 namespace Xceed.Grid
@@ -41,9 +40,7 @@ namespace Xceed.Grid
             }
         }
 
-        PropertyDescriptor Property => ParentRow?.item == null || Removed ? null : grid.props?.Find(Key, true);
-
-        bool Removed => (ParentRow.item as DataRowView)?.Row.RowState == DataRowState.Detached;
+        PropertyDescriptor Property => ParentRow?.item == null ? null : grid.props?.Find(Key, true);
 
         public string GetDisplayText()
         {

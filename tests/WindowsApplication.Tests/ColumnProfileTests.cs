@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using WindowsApplication.Dataset;
@@ -12,20 +13,29 @@ namespace WindowsApplication.Tests
         [Fact]
         public void HidingAColumnWritesItHiddenToTheProfileFile()
         {
-            using (frmTradesColumnProfile dialog = new frmTradesColumnProfile())
+            string file = Application.StartupPath + @"\Profiles\Trades.col";
+            byte[] saved = File.ReadAllBytes(file);
+            try
             {
-                dialog.Show();
-                ListBox selected = (ListBox)dialog.Controls.Find("lbSelectedColumns", true).Single();
-                string hidden = (string)selected.Items[0];
-                selected.SelectedItem = hidden;
-                ((Button)dialog.Controls.Find("btnRemove", true).Single()).PerformClick();
-                ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
+                using (frmTradesColumnProfile dialog = new frmTradesColumnProfile())
+                {
+                    dialog.Show();
+                    ListBox selected = (ListBox)dialog.Controls.Find("lbSelectedColumns", true).Single();
+                    string hidden = (string)selected.Items[0];
+                    selected.SelectedItem = hidden;
+                    ((Button)dialog.Controls.Find("btnRemove", true).Single()).PerformClick();
+                    ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
 
-                Profile.tblColumnProfileDataTable table = new Profile().tblColumnProfile;
-                table.ReadXml(Application.StartupPath + @"\Profiles\Trades.col");
-                Profile.tblColumnProfileRow row = table.Rows.Cast<Profile.tblColumnProfileRow>().Single(r => r.colName == hidden);
-                Assert.False(row.colVisible);
-                Assert.Contains(table.Rows.Cast<Profile.tblColumnProfileRow>(), r => r.colVisible);
+                    Profile.tblColumnProfileDataTable table = new Profile().tblColumnProfile;
+                    table.ReadXml(file);
+                    Profile.tblColumnProfileRow row = table.Rows.Cast<Profile.tblColumnProfileRow>().Single(r => r.colName == hidden);
+                    Assert.False(row.colVisible);
+                    Assert.Contains(table.Rows.Cast<Profile.tblColumnProfileRow>(), r => r.colVisible);
+                }
+            }
+            finally
+            {
+                File.WriteAllBytes(file, saved);
             }
         }
     }

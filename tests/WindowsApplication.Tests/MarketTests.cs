@@ -143,7 +143,8 @@ namespace WindowsApplication.Tests
         /// <summary>The market watch the main window hands on to: the active one, else the first.</summary>
         private frmMarketWatch MarketWatch()
         {
-            return app.Main.ActiveMdiChild as frmMarketWatch ?? app.Main.MdiChildren.OfType<frmMarketWatch>().First();
+            frmMarketWatch active = app.Main.ActiveMdiChild as frmMarketWatch;
+            return active != null && !active.IsDisposed ? active : app.Main.MdiChildren.OfType<frmMarketWatch>().First(f => !f.IsDisposed);
         }
 
         private static GridControl Grid(Form form)
