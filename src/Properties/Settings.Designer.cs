@@ -648,7 +648,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("760, 130")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1020, 130")]
         public global::System.Drawing.Size FastOrdEntrySize {
             get {
                 return ((global::System.Drawing.Size)(this["FastOrdEntrySize"]));
@@ -1608,7 +1608,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("1100, 140")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1320, 140")]
         public global::System.Drawing.Size PlaceBuyOrdSize {
             get {
                 return ((global::System.Drawing.Size)(this["PlaceBuyOrdSize"]));
@@ -1668,7 +1668,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("1100, 140")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1320, 140")]
         public global::System.Drawing.Size PlaceSellOrdSize {
             get {
                 return ((global::System.Drawing.Size)(this["PlaceSellOrdSize"]));
