@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -59,6 +61,47 @@ namespace WindowsApplication.Tests
             {
                 Properties.Settings.Default.AdminMessageColor = before;
             }
+        }
+
+        [Fact]
+        public void ASavedSettingIsReadBackAfterARestart()
+        {
+            Restart(() =>
+            {
+                Properties.Settings.Default.TradesBackColor = Color.Yellow;
+                Properties.Settings.Default.Save();
+            });
+            AppDomain second = Restart(() =>
+            {
+                AppDomain.CurrentDomain.SetData("read", new Properties.Settings().TradesBackColor);
+                Properties.Settings.Default.Reset();
+            });
+            Assert.Equal(Color.Yellow, second.GetData("read"));
+        }
+
+        /// <summary>
+        /// Starts the program again as its own exe, so that its shipped config is the one its
+        /// settings are saved and read with, runs the step in it and exits.
+        /// </summary>
+        private static AppDomain Restart(CrossAppDomainDelegate step)
+        {
+            string output = Path.GetDirectoryName(new Uri(typeof(MainWindowTests).Assembly.CodeBase).LocalPath);
+            AppDomain program = AppDomain.CreateDomain("restart", null, new AppDomainSetup
+            {
+                ApplicationBase = output,
+                ConfigurationFile = Path.Combine(output, "WindowsApplication.exe.config")
+            });
+            Thread run = new Thread(() => program.ExecuteAssembly(Path.Combine(output, "WindowsApplication.exe")));
+            run.Start();
+            AppFixture.WaitFor(() =>
+            {
+                program.DoCallBack(() => AppDomain.CurrentDomain.SetData("up", Application.OpenForms.Count > 0));
+                return (bool)program.GetData("up");
+            });
+            program.DoCallBack(step);
+            program.DoCallBack(() => Application.OpenForms[0].Invoke(new Action(Application.Exit)));
+            run.Join();
+            return program;
         }
 
         private static System.Collections.Generic.IEnumerable<GridItem> Flatten(GridItem item)
