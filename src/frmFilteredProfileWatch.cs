@@ -74,9 +74,7 @@ namespace WindowsApplication
         }
         private void sizeToFitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // foreach casts every column in the grid to DataBoundColumn, so a column of any other
-            // type would throw here.
-            foreach (DataBoundColumn column in grdFilteredMarketWatch.Columns)
+            foreach (Column column in grdFilteredMarketWatch.Columns)
             {
                 // Each column is sized to its current content, so a later update with longer
                 // values is not refitted.

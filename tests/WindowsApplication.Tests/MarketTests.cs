@@ -140,6 +140,16 @@ namespace WindowsApplication.Tests
             }
         }
 
+        [Fact]
+        public void SizeToFitInFilteredProfileWatch()
+        {
+            Form watch = app.OnUi(() => Open<frmFilteredProfileWatch>("mnuFilteredProfileWatch"));
+            GridControl grid = app.OnUi(() => Grid(watch));
+            app.OnUi(() => grid.ContextMenuStrip.Items.Find("sizeToFitToolStripMenuItem", true).Single().PerformClick());
+            Assert.True(app.OnUi(() => grid.Columns.All(c => c.Width == c.GetFittedWidth())));
+            app.OnUi(watch.Close);
+        }
+
         /// <summary>The market watch the main window hands on to: the active one, else the first.</summary>
         private frmMarketWatch MarketWatch()
         {

@@ -107,7 +107,8 @@ namespace WindowsApplication.Tests
         [Fact]
         public void DeliveryPendingListsATradeMarkedForDelivery()
         {
-            long tradeNo = Trade("DP9", "B", 1);
+            long tradeNo = Trade("DP9", "B", 20);
+            double price = (double)Trades("DP9").Last()["Price"];
             app.ServerCommand("deliver " + tradeNo);
             Form pending = Open("mnuDeliveryTrades");
             AppFixture.WaitFor(() => app.OnUi(() =>
@@ -115,6 +116,11 @@ namespace WindowsApplication.Tests
                 ((Button)pending.Controls.Find("btnRefresh", true).Single()).PerformClick();
                 return Rows(pending, "grdTrades").Any(r => (long)r.Cells["trdTradeNo"].Value == tradeNo);
             }));
+            // The only trade marked for delivery: its quantity, price times quantity and price.
+            Func<string, string> total = name => app.OnUi(() => ((ToolStrip)pending.Controls.Find("tsTradeStatusBar", true).Single()).Items[name].Text);
+            Assert.Equal("BQ: 20", total("toolStripTextBoxBQ"));
+            Assert.Equal("Buy Val: " + price * 20, total("toolStripTextBoxBuyVal"));
+            Assert.Equal("Buy ATP: " + price.ToString("N2"), total("toolStripTextBoxBuyATP"));
             app.OnUi(pending.Close);
         }
 

@@ -192,7 +192,7 @@ namespace WindowsApplication.Forms.View
             // titles such as "Scrip Code" instead.
             bool doAllScripTrades = true;
             // Rows are walked after the binding source is replaced, so the loop sees the freshly
-            // fetched trades; the totals are local and are dropped when the method returns.
+            // fetched trades; the totals go to the status bar below.
             foreach (DataRow row in this.grdTrades.DataRows)
             {
                 if (!doAllScripTrades)
@@ -205,14 +205,14 @@ namespace WindowsApplication.Forms.View
                             // long.Parse and double.Parse use the current culture and throw on an
                             // empty or null cell value, which aborts the whole refresh.
                             buyQuantity += long.Parse(row.Cells["Quantity"].Value.ToString());
-                            // Prices are summed as plain values, not weighted by quantity: two
-                            // buys at 100 and 102 give 202.
-                            buyPrice += double.Parse(row.Cells["Price"].Value.ToString());
+                            // Values are price times quantity, so the ATP below is the
+                            // quantity-weighted average price.
+                            buyPrice += double.Parse(row.Cells["Price"].Value.ToString()) * long.Parse(row.Cells["Quantity"].Value.ToString());
                         }
                         else
                         {
                             sellQuantity += long.Parse(row.Cells["Quantity"].Value.ToString());
-                            sellPrice += double.Parse(row.Cells["Price"].Value.ToString());
+                            sellPrice += double.Parse(row.Cells["Price"].Value.ToString()) * long.Parse(row.Cells["Quantity"].Value.ToString());
                         }
                     }
                     else
@@ -225,13 +225,21 @@ namespace WindowsApplication.Forms.View
                     if (row.Cells["trdBuyOrSell"].Value.ToString() == "B")
                     {
                         buyQuantity += long.Parse(row.Cells["trdQuantity"].Value.ToString());
-                        buyPrice += double.Parse(row.Cells["trdPrice"].Value.ToString());
+                        buyPrice += double.Parse(row.Cells["trdPrice"].Value.ToString()) * long.Parse(row.Cells["trdQuantity"].Value.ToString());
                         continue;
                     }
                     sellQuantity += long.Parse(row.Cells["trdQuantity"].Value.ToString());
-                    sellPrice += double.Parse(row.Cells["trdPrice"].Value.ToString());
+                    sellPrice += double.Parse(row.Cells["trdPrice"].Value.ToString()) * long.Parse(row.Cells["trdQuantity"].Value.ToString());
                 }
             }
+
+            this.toolStripTextBoxBQ.Text = "BQ: " + buyQuantity;
+            this.toolStripTextBoxSQ.Text = "SQ: " + sellQuantity;
+            this.toolStripTextBoxBuyVal.Text = "Buy Val: " + buyPrice;
+            this.toolStripTextBoxSellVal.Text = "Sell Val: " + sellPrice;
+            // The average is the summed value over the summed quantity, shown to two places.
+            this.toolStripTextBoxBuyATP.Text = "Buy ATP: " + Math.Round(buyPrice / buyQuantity, 2).ToString("N2");
+            this.toolStripTextBoxSellATP.Text = "Sell ATP: " + Math.Round(sellPrice / sellQuantity, 2).ToString("N2");
         }
 
         private void frmTrades_FormClosing(object sender, FormClosingEventArgs e)
