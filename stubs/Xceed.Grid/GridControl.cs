@@ -125,7 +125,16 @@ namespace Xceed.Grid
         public Color ErrorBackColor { get; set; }
         public ErrorBehaviors ErrorBehaviors { get; set; }
         public Color GridLineBackColor { get; set; }
-        public Color GridLineColor { get; set; }
+        public Color GridLineColor
+        {
+            get { return view.CellBorderStyle == DataGridViewCellBorderStyle.None ? Color.Transparent : view.GridColor; }
+            set
+            {
+                if (value.A == 255)
+                    view.GridColor = value;
+                view.CellBorderStyle = value.A == 255 ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.None;
+            }
+        }
         public HorizontalAlignment HorizontalAlignment { get; set; }
         public Color InactiveSelectionForeColor { get; set; }
         public GridScrollBars ScrollBars { get; set; }
@@ -412,7 +421,8 @@ namespace Xceed.Grid
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
-            view.RowTemplate.Height = Font.Height + 6;
+            view.RowTemplate.Height = view.ColumnHeadersHeight = Font.Height + 6;
+            view.DefaultCellStyle.Font = view.ColumnHeadersDefaultCellStyle.Font = Font;
             view.RowCount = 0;
             ShowRows();
         }
