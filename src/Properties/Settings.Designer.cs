@@ -372,7 +372,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("820, 420")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1300, 420")]
         public global::System.Drawing.Size BulkOrdBookSize {
             get {
                 return ((global::System.Drawing.Size)(this["BulkOrdBookSize"]));
@@ -984,7 +984,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("560, 260")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1100, 260")]
         public global::System.Drawing.Size MarketPictureSize {
             get {
                 return ((global::System.Drawing.Size)(this["MarketPictureSize"]));
@@ -1728,7 +1728,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("820, 420")]
+        [global::System.Configuration.DefaultSettingValueAttribute("990, 420")]
         public global::System.Drawing.Size PreferencesSize {
             get {
                 return ((global::System.Drawing.Size)(this["PreferencesSize"]));
@@ -1920,7 +1920,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("820, 420")]
+        [global::System.Configuration.DefaultSettingValueAttribute("910, 420")]
         public global::System.Drawing.Size SecuritySuspendSize {
             get {
                 return ((global::System.Drawing.Size)(this["SecuritySuspendSize"]));
@@ -2028,7 +2028,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("560, 260")]
+        [global::System.Configuration.DefaultSettingValueAttribute("950, 260")]
         public global::System.Drawing.Size SnapQuoteSize {
             get {
                 return ((global::System.Drawing.Size)(this["SnapQuoteSize"]));
