@@ -15,6 +15,7 @@ namespace WindowsApplication
     public partial class frmVOTSClientver : Form
     {
         private DateTime lastBroadcastTick = DateTime.MinValue;
+        private frmMarketWatch lastMarketWatch;
 
         public frmVOTSClientver()
         {
@@ -183,7 +184,20 @@ namespace WindowsApplication
         private void showChild(Form form)
         {
             form.MdiParent = this;
+            form.Activated += new EventHandler(child_Activated);
             form.Show();
+        }
+
+        /// <summary>
+        /// Notes the market watch last active. Mono raises no MdiChildActivate when the user
+        /// clicks into another child, only that child's Activated.
+        /// </summary>
+        private void child_Activated(object sender, EventArgs e)
+        {
+            if (sender is frmMarketWatch)
+            {
+                lastMarketWatch = (frmMarketWatch)sender;
+            }
         }
 
         private void showOwned(Form form)
@@ -260,15 +274,15 @@ namespace WindowsApplication
         #region Market menu
 
         /// <summary>
-        /// The market watch the other windows read the current scrip and prices from: the active
-        /// one, else the first open.
+        /// The market watch the other windows read the current scrip and prices from: the one
+        /// last active (a window opened from it, such as the market picture, is active itself by
+        /// then), else the first open.
         /// </summary>
         private frmMarketWatch findMarketWatch()
         {
-            // Mono can still report a market watch just closed as the active child.
-            if (this.ActiveMdiChild is frmMarketWatch && !this.ActiveMdiChild.IsDisposed)
+            if (lastMarketWatch != null && !lastMarketWatch.IsDisposed)
             {
-                return (frmMarketWatch)this.ActiveMdiChild;
+                return lastMarketWatch;
             }
             foreach (Form child in this.MdiChildren)
             {
