@@ -150,7 +150,7 @@ namespace WindowsApplication.Tests
             app.OnUi(watch.Close);
         }
 
-        /// <summary>The market watch the main window hands on to: the active one, else the first.</summary>
+        /// <summary>The market watch the tests work in: the active one, else the first open.</summary>
         private frmMarketWatch MarketWatch()
         {
             frmMarketWatch active = app.Main.ActiveMdiChild as frmMarketWatch;
