@@ -84,6 +84,17 @@ namespace Telerik.WinControls.UI
         public override string Text { get { return base.Text; } set { DateTime d; if (DateTime.TryParse(value, out d)) base.Text = value; } }
         /// <summary>A value past MinDate or MaxDate is taken as that bound (callers set MaxDate to Now, then Value to Now again).</summary>
         public new DateTime Value { get { return base.Value; } set { base.Value = value > MaxDate ? MaxDate : value < MinDate ? MinDate : value; } }
+        /// <summary>So is a value changed by keys: Mono's DateTimePicker throws on a key past a bound, so keys work without bounds, and setting them back brings the value within.</summary>
+        protected override bool ProcessKeyMessage(ref Message m)
+        {
+            DateTime min = MinDate, max = MaxDate;
+            MinDate = MinimumDateTime;
+            MaxDate = MaximumDateTime;
+            bool done = base.ProcessKeyMessage(ref m);
+            MinDate = min;
+            MaxDate = max;
+            return done;
+        }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
