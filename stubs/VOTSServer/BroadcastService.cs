@@ -15,6 +15,9 @@ namespace VOTSServer
         // or Faulted when its client goes away). Callback proxies are compared by reference,
         // because under Mono Equals on them does not find an entry again.
         static List<IVOTSBroadcastCallback> subscribers = new List<IVOTSBroadcastCallback>();
+        // A request's reply and the broadcast loop's ticks must not be sent on one callback channel
+        // at once; Mono gives each call a new callback proxy, so one lock serialises all sends.
+        static object sending = new object();
         bool subscribed;
 
         public void getPrice(string username, int position)
@@ -36,9 +39,10 @@ namespace VOTSServer
             IVOTSBroadcastCallback cb = OperationContext.Current.GetCallbackChannel<IVOTSBroadcastCallback>();
             Quote q = Market.GetQuote(s);
             Scrip v = q.S;
-            cb.updateBestFivePrice(v.Code, q.BuyQty[0], q.BuyQty[1], q.BuyQty[2], q.BuyQty[3], q.BuyQty[4], q.BuyPrice[0], q.BuyPrice[1], q.BuyPrice[2], q.BuyPrice[3], q.BuyPrice[4],
-                q.SellPrice[0], q.SellPrice[1], q.SellPrice[2], q.SellPrice[3], q.SellPrice[4], q.SellQty[0], q.SellQty[1], q.SellQty[2], q.SellQty[3], q.SellQty[4],
-                v.LTQ, v.Price, v.LTT, v.Volume, v.Value, Atp(v), v.Price - v.Close, v.High, v.Low, v.Open, v.Close, v.High, v.Low, 0, q.TotalBuyQty, q.TotalSellQty);
+            lock (sending)
+                cb.updateBestFivePrice(v.Code, q.BuyQty[0], q.BuyQty[1], q.BuyQty[2], q.BuyQty[3], q.BuyQty[4], q.BuyPrice[0], q.BuyPrice[1], q.BuyPrice[2], q.BuyPrice[3], q.BuyPrice[4],
+                    q.SellPrice[0], q.SellPrice[1], q.SellPrice[2], q.SellPrice[3], q.SellPrice[4], q.SellQty[0], q.SellQty[1], q.SellQty[2], q.SellQty[3], q.SellQty[4],
+                    v.LTQ, v.Price, v.LTT, v.Volume, v.Value, Atp(v), v.Price - v.Close, v.High, v.Low, v.Open, v.Close, v.High, v.Low, 0, q.TotalBuyQty, q.TotalSellQty);
             SendTick(cb, q);
         }
 
@@ -64,9 +68,12 @@ namespace VOTSServer
         {
             Scrip v = q.S;
             DateTime now = DateTime.Now;
-            cb.updateBuySellPrice(v.Code, q.BuyQty[0], q.BuyPrice[0], q.SellQty[0], q.SellPrice[0], now, v.Exchange, v.LTQ, v.Price, v.Volume, v.High, v.Low, v.Open, v.Close, Atp(v), v.Value, q.TotalBuyQty, q.TotalSellQty, 0);
-            cb.updatePrice(v.Code, q.BuyQty[0], q.BuyPrice[0], q.SellPrice[0], q.SellQty[0], v.High, v.Low, v.Open, v.Close, Atp(v), v.Price, v.LTT, v.Volume, v.Value, v.Price - v.Close, now, v.LTQ);
-            cb.updateLastTradePrice(v.Code, v.High, v.Low, v.Open, v.Close, Atp(v), v.Price, v.LTT, v.Volume, v.Value, v.Price - v.Close, now, v.LTQ);
+            lock (sending)
+            {
+                cb.updateBuySellPrice(v.Code, q.BuyQty[0], q.BuyPrice[0], q.SellQty[0], q.SellPrice[0], now, v.Exchange, v.LTQ, v.Price, v.Volume, v.High, v.Low, v.Open, v.Close, Atp(v), v.Value, q.TotalBuyQty, q.TotalSellQty, 0);
+                cb.updatePrice(v.Code, q.BuyQty[0], q.BuyPrice[0], q.SellPrice[0], q.SellQty[0], v.High, v.Low, v.Open, v.Close, Atp(v), v.Price, v.LTT, v.Volume, v.Value, v.Price - v.Close, now, v.LTQ);
+                cb.updateLastTradePrice(v.Code, v.High, v.Low, v.Open, v.Close, Atp(v), v.Price, v.LTT, v.Volume, v.Value, v.Price - v.Close, now, v.LTQ);
+            }
         }
 
         /// <summary>Walks the prices each interval and sends every subscriber a tick of every scrip.</summary>
