@@ -1,5 +1,5 @@
 // Stands in for the trading server's price broadcast (IVOTSBroadcast): subscribers get a tick of
-// every scrip each second, and a scrip's quote or best five at once on request.
+// every scrip every two seconds, and a scrip's quote or best five at once on request.
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;

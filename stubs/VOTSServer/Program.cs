@@ -32,7 +32,10 @@ namespace VOTSServer
             ServiceHost broadcastHost = new ServiceHost(typeof(BroadcastService));
             broadcastHost.AddServiceEndpoint(typeof(IVOTSBroadcast), binding, "net.tcp://127.0.0.1:" + broadcastPort + "/VOTSServer/Services/BroadcastService");
             broadcastHost.Open();
-            Thread ticks = new Thread(() => BroadcastService.Run(1000));
+            // Under Mono a net.tcp channel sleeps 50 ms before each receive, so a client takes about
+            // 20 callbacks a second; a tick of every scrip (3 callbacks each) every 2 s stays below
+            // that, so ticks and replies do not queue up behind each other without end.
+            Thread ticks = new Thread(() => BroadcastService.Run(2000));
             ticks.IsBackground = true;
             ticks.Start();
             Console.WriteLine("VOTSServer stand-in: orders on port {0}, broadcast on port {1}", orderPort, broadcastPort);
