@@ -112,10 +112,13 @@ namespace WindowsApplication.Classes
         #region Variables for AutoReconnect
 
         /// <summary>
-        /// The reconnect thread is created once and never reset. After it exits, later losses
-        /// reconnect on the event's thread.
+        /// The reconnect thread is cleared when its loop ends. A loss that arrives while it runs
+        /// marks a pending reconnect for that same loop.
         /// </summary>
         public static Thread t;
+
+        private static readonly object reconnectLock = new object();
+        private static bool reconnectPending = false;
 
         #endregion Variables for AutoReconnect
 
@@ -701,80 +704,97 @@ namespace WindowsApplication.Classes
         /// </summary>
         public static void doAutoReconnect()
         {
-            bool retryConnection = false;
-            try
+            while (true)
             {
-                // If reading the state throws, the channel counts as broken and a retry is forced.
-                if (votsBroadcast.InnerDuplexChannel.State == CommunicationState.Opened)
+                lock (reconnectLock)
                 {
-                    retryConnection = false;
+                    reconnectPending = false;
                 }
-                else
+                bool retryConnection = false;
+                try
                 {
-                    retryConnection = true;
+                    // If reading the state throws, the channel counts as broken and a retry is forced.
+                    if (votsBroadcast.InnerDuplexChannel.State == CommunicationState.Opened)
+                    {
+                        retryConnection = false;
+                    }
+                    else
+                    {
+                        retryConnection = true;
+                    }
                 }
-            }
-            catch (Exception exc)
-            {
-                retryConnection = true;
-                clsLogFile.toLog(exc.ToString());
-            }
-
-            // The broadcast link is checked and restored first. Only after it is open does the
-            // loop go on to the order link.
-            if (retryConnection)
-            {
-                if (Properties.Settings.Default.AutoReconnect)
-                {
-                    doLoginBroadCast();
-                }
-            }
-
-            // The method calls itself after each sleep instead of looping. Every failed attempt
-            // adds a stack frame, so a link that stays down long enough can overflow the stack.
-            if (retryConnection)
-            {
-                // AutoReconnectDelay is passed straight to Thread.Sleep, so it is read as
-                // milliseconds.
-                Thread.Sleep(Properties.Settings.Default.AutoReconnectDelay);
-                doAutoReconnect();
-            }
-
-            retryConnection = false;
-            try
-            {
-                if (vots.InnerDuplexChannel.State == CommunicationState.Opened)
-                {
-                    retryConnection = false;
-                }
-                else
+                catch (Exception exc)
                 {
                     retryConnection = true;
+                    clsLogFile.toLog(exc.ToString());
                 }
-            }
-            catch (Exception exc)
-            {
-                retryConnection = true;
-                clsLogFile.toLog(exc.ToString());
-            }
 
-            if (retryConnection)
-            {
-                // The order link is re-logged only after an earlier successful login. doLogin
-                // clears isLoginDoneOnce on lock, expiry, too many attempts or an unknown code,
-                // and that stops further attempts.
-                if (Properties.Settings.Default.AutoReconnect && isLoginDoneOnce)
+                // The broadcast link is checked and restored first. Only after it is open does the
+                // loop go on to the order link.
+                if (retryConnection)
                 {
-                    doLogin();
+                    if (Properties.Settings.Default.AutoReconnect)
+                    {
+                        doLoginBroadCast();
+                    }
                 }
-            }
 
-            // Codes -2 and -3 leave isLoginDoneOnce set, so bad credentials and "already logged
-            // in" are retried every AutoReconnectDelay.
-            if (retryConnection)
-            {
-                Thread.Sleep(Properties.Settings.Default.AutoReconnectDelay);
-                doAutoReconnect();
+                // The method loops back to the start after each sleep.
+                if (retryConnection)
+                {
+                    // AutoReconnectDelay is passed straight to Thread.Sleep, so it is read as
+                    // milliseconds.
+                    Thread.Sleep(Properties.Settings.Default.AutoReconnectDelay);
+                    continue;
+                }
+
+                retryConnection = false;
+                try
+                {
+                    if (vots.InnerDuplexChannel.State == CommunicationState.Opened)
+                    {
+                        retryConnection = false;
+                    }
+                    else
+                    {
+                        retryConnection = true;
+                    }
+                }
+                catch (Exception exc)
+                {
+                    retryConnection = true;
+                    clsLogFile.toLog(exc.ToString());
+                }
+
+                if (retryConnection)
+                {
+                    // The order link is re-logged only after an earlier successful login. doLogin
+                    // clears isLoginDoneOnce on lock, expiry, too many attempts or an unknown code,
+                    // and that stops further attempts.
+                    if (Properties.Settings.Default.AutoReconnect && isLoginDoneOnce)
+                    {
+                        doLogin();
+                    }
+                }
+
+                // Codes -2 and -3 leave isLoginDoneOnce set, so bad credentials and "already logged
+                // in" are retried every AutoReconnectDelay.
+                if (retryConnection)
+                {
+                    Thread.Sleep(Properties.Settings.Default.AutoReconnectDelay);
+                    continue;
+                }
+                lock (reconnectLock)
+                {
+                    if (!reconnectPending)
+                    {
+                        if (t == Thread.CurrentThread)
+                        {
+                            t = null;
+                        }
+                        return;
+                    }
+                }
             }
         }
 
@@ -976,17 +996,16 @@ namespace WindowsApplication.Classes
                 {
                     System.Media.SystemSounds.Exclamation.Play();
                 }
-                // Only the first loss starts a background thread. A later loss runs
-                // doAutoReconnect on the thread that raised the event, while the first thread may
-                // still be looping, so two reconnect loops can run at once.
-                if (t == null)
+                // A loss starts a background thread only when none is running. Otherwise the
+                // running loop is told to check the links again before it ends.
+                lock (reconnectLock)
                 {
-                    t = new Thread(doAutoReconnect);
-                    t.Start();
-                }
-                else
-                {
-                    doAutoReconnect();
+                    reconnectPending = true;
+                    if (t == null || !t.IsAlive)
+                    {
+                        t = new Thread(doAutoReconnect);
+                        t.Start();
+                    }
                 }
             }
             catch (Exception exc)
