@@ -152,11 +152,14 @@ namespace WindowsApplication.Forms.Bulk_Orders
             {
                 foreach (DataBoundColumn column in this.grdBulkOrderBook.Columns)
                 {
-                    // Find returns null for a grid column with no matching profile row, and the
-                    // next assignment then throws.
+                    // Find returns null for a grid column with no matching profile row, and such
+                    // a column is left out of the profile.
                     row = (Profile.tblColumnProfileRow)table.Rows.Find(column.FieldName);
-                    row.colPos = column.VisibleIndex;
-                    row.colWidth = column.Width;
+                    if (row != null)
+                    {
+                        row.colPos = column.VisibleIndex;
+                        row.colWidth = column.Width;
+                    }
                     i += 1;
                 }
             }
