@@ -128,15 +128,28 @@ namespace WindowsApplication.Tests
                 grid.SelectedRows.Add(Row(grid, "SBIN"));
             });
             Form picture = app.OnUi(() => Open<Forms.Market.frmMarketPicture>("mnuMarketPicture"));
+            Form second = null;
             try
             {
                 ListBox bids = app.OnUi(() => (ListBox)picture.Controls.Find("lbBuyPrice", true).Single());
                 AppFixture.WaitFor(() => app.OnUi(() => bids.Items.Count == 5 && decimal.Parse(((string)bids.Items[0]).Trim().Split(' ')[0]) > 0));
                 Assert.Equal("SBIN", app.OnUi(() => picture.Controls.Find("txtScripCode", true).Single().Text));
+
+                // A second picture of the scrip takes the prices over and keeps them when the first closes.
+                second = app.OnUi(() => Open<Forms.Market.frmMarketPicture>("mnuMarketPicture"));
+                app.OnUi(picture.Close);
+                Control traded = app.OnUi(() => second.Controls.Find("lblLTQValue", true).Single());
+                System.Threading.Thread.Sleep(500);
+                app.OnUi(() => traded.Text = "");
+                AppFixture.WaitFor(() => app.OnUi(() => traded.Text != ""));
             }
             finally
             {
-                app.OnUi(picture.Close);
+                app.OnUi(() =>
+                {
+                    picture.Close();
+                    second?.Close();
+                });
             }
         }
 

@@ -95,13 +95,17 @@ namespace WindowsApplication.Forms.Market
 
         /// <summary>
         /// Entries are removed by the text in txtScripCode at closing time; the same key must be
-        /// used as in Load.
+        /// used as in Load. An entry is removed only while it is still this window's own, so a
+        /// second window on the same scrip that took over the updates keeps them.
         /// </summary>
         private void frmMarketPicture_FormClosing(object sender, FormClosingEventArgs e)
         {
-            clsMarketwatch.bestFiveList.Remove(txtScripCode.Text);
-            clsMarketwatch.bestFiveLastTradedPriceList.Remove(txtScripCode.Text);
-            clsMarketwatch.bestFiveupdateBestFivePriceList.Remove(txtScripCode.Text);
+            if (object.ReferenceEquals(clsMarketwatch.bestFiveList[txtScripCode.Text], currDelegate))
+                clsMarketwatch.bestFiveList.Remove(txtScripCode.Text);
+            if (object.ReferenceEquals(clsMarketwatch.bestFiveLastTradedPriceList[txtScripCode.Text], currLastTradePriceDelegate))
+                clsMarketwatch.bestFiveLastTradedPriceList.Remove(txtScripCode.Text);
+            if (object.ReferenceEquals(clsMarketwatch.bestFiveupdateBestFivePriceList[txtScripCode.Text], currUpdateBestFivePriceDelegate))
+                clsMarketwatch.bestFiveupdateBestFivePriceList.Remove(txtScripCode.Text);
         }
 
         public void updatePrice(string scripCode, long buyQty, decimal buyPrice, decimal sellPrice, long sellQty,
