@@ -210,6 +210,7 @@ namespace WindowsApplication.Forms.View
                     // Only rows already in the file are updated. Visibility is not written here,
                     // so it keeps the value the file already holds.
                     tblcolumnProfileRow = (Profile.tblColumnProfileRow)tblColumnProfileTable.Rows.Find(col.FieldName);
+                    if (tblcolumnProfileRow == null) continue;
                     tblcolumnProfileRow.colPos = col.VisibleIndex;
                     tblcolumnProfileRow.colWidth = col.Width;
                     positionCounter = positionCounter + 1;
