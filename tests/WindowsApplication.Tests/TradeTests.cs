@@ -25,6 +25,7 @@ namespace WindowsApplication.Tests
         {
             Form book = Open("mnuTrades");
             Form position = Open("mnuNetPosition");
+            Trade("NP8", "B", 2);
             Trade("NP9", "B", 2);
             Trade("NP9", "B", 3);
             Trade("NP9", "S", 1);
@@ -38,6 +39,9 @@ namespace WindowsApplication.Tests
             }));
             app.OnUi(() =>
             {
+                // A client who has only bought holds his position at his buy average.
+                Xceed.Grid.DataRow bought = Rows(position, "GridControl1").Single(r => (string)r.Cells["ClientCode"].Value == "NP8");
+                Assert.Equal(bought.Cells["Buy Avg"].Value, bought.Cells["Net Price"].Value);
                 Xceed.Grid.DataRow[] rows = Rows(book, "grdTrades").Where(r => (string)r.Cells["Client Code"].Value == "NP9").ToArray();
                 Assert.Equal(3, rows.Length);
                 Assert.Equal(Properties.Settings.Default.TradesUpTrendColor, rows.First(r => (string)r.Cells["BuyOrSell"].Value == "B").BackColor);

@@ -127,7 +127,7 @@ namespace WindowsApplication.Forms.View
                     dr.Net_Qty = dr.Buy_Qty;
                     
                     dr.Market_Price = 0;
-                    dr.Net_Price = 0;
+                    dr.Net_Price = dr.Buy_Avg;
                     dr.Net_Val = 0;
                     dr.Sell_Avg = 0;
                     dr.Sell_Qty = 0;
@@ -168,7 +168,7 @@ namespace WindowsApplication.Forms.View
                         // -40.
                         dr.Net_Qty = -1 * dr.Sell_Qty;
                         dr.Market_Price = 0;
-                        dr.Net_Price = 0;
+                        dr.Net_Price = dr.Sell_Avg;
                         dr.Net_Val = 0;
                         dr.Buy_Avg = 0;
                         dr.Buy_Qty = 0;
@@ -225,7 +225,7 @@ namespace WindowsApplication.Forms.View
                     // this.
                     if (dr1.Net_Qty == 0)
                     {
-                        dr1._MTM_Gain_Loss = dr1.Net_Val;
+                        dr1._MTM_Gain_Loss = dr1.Sell_Qty * (dr1.Sell_Avg - dr1.Buy_Avg);
                     }
                     else if (dr1.Net_Qty > 0 && dr1.Sell_Qty == 0)
                     {
