@@ -158,6 +158,10 @@ namespace WindowsApplication.Forms.View
                 foreach (Xceed.Grid.DataBoundColumn column in this.grdNoDeliveryStatus.Columns)
                 {
                     Dataset.Profile.tblColumnProfileRow row = (Dataset.Profile.tblColumnProfileRow)profileTable.Rows.Find(column.FieldName);
+                    if (row == null)
+                    {
+                        continue;
+                    }
                     row.colPos = column.VisibleIndex;
                     row.colWidth = column.Width;
                 }
