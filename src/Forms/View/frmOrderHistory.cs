@@ -461,8 +461,11 @@ namespace WindowsApplication.Forms.View
                 foreach (Xceed.Grid.DataBoundColumn cln in this.grdOrderHistory.Columns)
                 {
                     r = (Dataset.Profile.tblColumnProfileRow)tblColumnProfile.Rows.Find(cln.FieldName);
-                    r.colPos = cln.VisibleIndex;
-                    r.colWidth = cln.Width;
+                    if (r != null)
+                    {
+                        r.colPos = cln.VisibleIndex;
+                        r.colWidth = cln.Width;
+                    }
                 }
             }
             // The whole table is written back, so rows for columns not in the grid are kept
