@@ -172,8 +172,10 @@ namespace WindowsApplication
                 foreach (Xceed.Grid.DataBoundColumn columnID in grdBSEAuctionInquiry.Columns)
                 {
                     // Find returns null when a grid column's FieldName has no row in the file, and
-                    // the next line then throws before anything is written.
+                    // such a column is skipped.
                     colPolicyRow = (Dataset.Profile.tblColumnProfileRow)colPolicy.Rows.Find(columnID.FieldName);
+                    if (colPolicyRow == null)
+                        continue;
                     colPolicyRow.colPos = columnID.VisibleIndex;
                     colPolicyRow.colWidth = columnID.Width;
 
