@@ -363,21 +363,29 @@ namespace WindowsApplication
             {
                 Cell cell = (Cell)sender;
                 DataRowList drlist = grdMarketWatch.DataRows;
-                // The target index must be taken before the dragged row is removed, because the
-                // removal below shifts the rows after it up by one. A target row that cannot be
-                // found falls back to the top.
+                // The target index is taken before the dragged row is removed, and is where the
+                // row ends up once the move is complete. A target row that cannot be found falls
+                // back to the top.
                 int index = drlist.IndexOf((DataRow)cell.ParentRow);
                 if (index < 0)
                     index = 0;
 
                 string data = e.Data.GetData(DataFormats.Text).ToString();
                 DataRow currRow = (DataRow)grdMarketWatch.CurrentRow;
-                // This removes the current row, which is the row where the drag started, so the
-                // drop acts as a move and not a copy.
-                grdMarketWatch.DataRows.Remove(currRow);
+                // The current row, where the drag started, still holds its place while its copy
+                // goes in, so a target below it is one row further down.
+                int insertIndex = drlist.IndexOf(currRow) < index ? index + 1 : index;
+                int rowCount = WindowsApplication.Classes.clsMarketwatch.dsMarketwatch.tblMarketWatch.Rows.Count;
                 if (data != string.Empty)
                 {
-                    InsertNewRows(data, index);
+                    InsertNewRows(data, insertIndex);
+                }
+                // The dragged row is removed only once its copy is in, so the drop acts as a move
+                // and not a copy, and a row that could not be copied stays in place.
+                if (WindowsApplication.Classes.clsMarketwatch.dsMarketwatch.tblMarketWatch.Rows.Count > rowCount)
+                {
+                    grdMarketWatch.DataRows.Remove(currRow);
+                    installScrips();
                 }
                 // The reinserted row sits at the captured index, so selecting that index moves the
                 // view and the selection to the row that was dropped.
