@@ -697,9 +697,11 @@ namespace WindowsApplication
                 {                
                     foreach (DataBoundColumn col in grdMarketWatch.Columns)
                     {
-                        // Find returns null for a grid column missing from the file. Setting
-                        // colPos then throws before WriteXml, so nothing is saved.
+                        // Find returns null for a grid column missing from the file, and such a
+                        // column is left out of the profile.
                         drow = (Profile.tblColumnProfileRow)readProfile.Rows.Find(col.FieldName);
+                        if (drow == null)
+                            continue;
                         // Set the Column Position
                         drow.colPos = col.VisibleIndex;
 

@@ -1,9 +1,11 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using WindowsApplication.Classes;
+using WindowsApplication.Dataset;
 using WindowsApplication.Forms.Order;
 using Xceed.Grid;
 using Xunit;
@@ -90,6 +92,35 @@ namespace WindowsApplication.Tests
             SubmitAndAnswerYes(modify, "btnSubmit");
             AppFixture.WaitFor(() => Rows().Any(r => (int)r["Exch Ord No"] == number && (int)r["Pending Quantity"] == 25));
             app.OnUi(() => book.Close());
+        }
+
+        [Fact]
+        public void SaveColumnProfileWritesWidthsWhenTheFileLacksAColumn()
+        {
+            string file = Application.StartupPath + @"\Profiles\OrderBook.col";
+            byte[] saved = File.ReadAllBytes(file);
+            try
+            {
+                // A profile saved before the grid had its first column.
+                Profile.tblColumnProfileDataTable table = new Profile().tblColumnProfile;
+                table.ReadXml(file);
+                table.Rows.RemoveAt(0);
+                table.WriteXml(file);
+                frmOrdersBook book = Open<frmOrdersBook>("mnuOrder", "mnuOrdersBook");
+                app.OnUi(() =>
+                {
+                    Grid(book).Columns["Trader Id"].Width = 77;
+                    Item(book, "saveColumnProfileToolStripMenuItem").PerformClick();
+                    book.Close();
+                });
+                table = new Profile().tblColumnProfile;
+                table.ReadXml(file);
+                Assert.Equal(77, table.Rows.Cast<Profile.tblColumnProfileRow>().Single(r => r.colId == "Trader Id").colWidth);
+            }
+            finally
+            {
+                File.WriteAllBytes(file, saved);
+            }
         }
 
         private T Open<T>(string menu, string item) where T : Form

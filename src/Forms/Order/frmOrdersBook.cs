@@ -504,7 +504,7 @@ namespace WindowsApplication.Forms.Order
             dt.ReadXml(Application.StartupPath + @"\Profiles\OrderBook.col");
             Profile.tblColumnProfileRow dr;
             // The key on colId lets Rows.Find match grid columns by field name. A column with no
-            // row returns null and throws on the next line.
+            // row returns null and is left out of the profile.
             dt.PrimaryKey = new DataColumn[] { dt.colIdColumn };
             int colOrder = 1;            
             if (dt.Rows.Count >= 1)
@@ -512,6 +512,8 @@ namespace WindowsApplication.Forms.Order
                 foreach (DataBoundColumn xr in grdOrdersBook.Columns)
                 {
                     dr = (Profile.tblColumnProfileRow)dt.Rows.Find(xr.FieldName);
+                    if (dr == null)
+                        continue;
                     dr.colPos = xr.VisibleIndex;
                     dr.colWidth = xr.Width;
                     colOrder++;

@@ -149,9 +149,11 @@ namespace WindowsApplication.Forms.View
 
                 foreach (Xceed.Grid.DataBoundColumn c in grdBhavCopy.Columns)
                 {
-                    // Each grid column's FieldName is looked up as a colId key, so the file must
-                    // hold one row per field name the grid shows.
+                    // Each grid column's FieldName is looked up as a colId key; a column with no
+                    // row in the file is left out of the profile.
                     row = (Dataset.Profile.tblColumnProfileRow)dtColProfile.Rows.Find(c.FieldName);
+                    if (row == null)
+                        continue;
                     row.colPos = c.VisibleIndex;
                     row.colWidth = c.Width;
 

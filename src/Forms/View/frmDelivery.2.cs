@@ -196,8 +196,7 @@ namespace WindowsApplication.Forms.View
             dtColProfileHolding.ReadXml(Application.StartupPath + "\\Profiles\\Trades.col");
             Dataset.Profile.tblColumnProfileRow dr;
             // A key on colId lets Rows.Find look up a profile row by each grid column's FieldName.
-            // Every grid column needs a matching row in the file, because a missing one gives a
-            // null row.
+            // A grid column with no matching row in the file gives a null row and is left out.
             dtColProfileHolding.PrimaryKey = new DataColumn[] { dtColProfileHolding.colIdColumn };
             int i = 1;
             // If the profile file has no rows, nothing is updated and the same empty table is
@@ -209,6 +208,8 @@ namespace WindowsApplication.Forms.View
                     // Only position and width are copied back. The Visible setting from the file
                     // is kept unchanged.
                     dr = (Dataset.Profile.tblColumnProfileRow)dtColProfileHolding.Rows.Find(c.FieldName);
+                    if (dr == null)
+                        continue;
                     dr.colPos = c.VisibleIndex;
                     dr.colWidth = c.Width;
                     i++;

@@ -407,6 +407,8 @@ namespace WindowsApplication.Forms.View
                     foreach (Xceed.Grid.DataBoundColumn col in grdTrades.Columns)
                     {
                         row=(Profile.tblColumnProfileRow)dt.Rows.Find(col.FieldName);
+                        if (row == null)
+                            continue;
                         row.colPos = col.VisibleIndex;
                         row.colWidth = col.Width;
                         i++;

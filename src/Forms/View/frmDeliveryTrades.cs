@@ -326,9 +326,10 @@ namespace WindowsApplication.Forms.View
                     foreach (DataBoundColumn column in this.grdTrades.Columns)
                     {
                         // Find matches on the primary key set just above; a grid column with no
-                        // saved row makes Find return null, the assignment throws and the catch
-                        // skips the write.
+                        // saved row makes Find return null and is left out of the profile.
                         Profile.tblColumnProfileRow row = (Profile.tblColumnProfileRow)table.Rows.Find(column.FieldName);
+                        if (row == null)
+                            continue;
                         row.colPos = column.VisibleIndex;
                         row.colWidth = column.Width;
                         columnCount++;

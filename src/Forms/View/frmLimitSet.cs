@@ -147,9 +147,11 @@ namespace WindowsApplication.Forms.View
             {
                 foreach (Xceed.Grid.DataBoundColumn column in grdLimitSet.Columns)
                 {
-                    // Rows.Find looks rows up by the primary key set above, so each grid column's
-                    // FieldName must equal a colId stored in the file.
+                    // Rows.Find looks rows up by the primary key set above; a grid column whose
+                    // FieldName is no colId stored in the file is left out of the profile.
                     row = (Dataset.Profile.tblColumnProfileRow)ColumnProfileTable.Rows.Find(column.FieldName);
+                    if (row == null)
+                        continue;
                     row.colPos = column.VisibleIndex;
                     row.colWidth = column.Width;
                     index++;

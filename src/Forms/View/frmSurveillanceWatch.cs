@@ -227,10 +227,11 @@ namespace WindowsApplication.Forms.View
             {
                 foreach (Xceed.Grid.DataBoundColumn columnValues in grdSurveillanceWatch.Columns)
                 {
-                    // Find looks rows up by the primary key set above, so every grid column's
-                    // FieldName needs a row in the file; a column with no row gives null here and
-                    // the next line throws.
+                    // Find looks rows up by the primary key set above; a grid column with no row
+                    // in the file gives null here and is left out of the profile.
                     row = (WindowsApplication.Dataset.Profile.tblColumnProfileRow)columns.Rows.Find(columnValues.FieldName);
+                    if (row == null)
+                        continue;
                     row.colPos = columnValues.VisibleIndex;
                     row.colWidth = columnValues.Width;
                     rowPos += 1;

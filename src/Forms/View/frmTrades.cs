@@ -356,9 +356,11 @@ namespace WindowsApplication.Forms.View
                 foreach (Xceed.Grid.DataBoundColumn dc in grdTrades.Columns)
                 {
                     
-                    // Find returns null for a column with no profile row, and the assignment after
-                    // it then throws.
+                    // Find returns null for a column with no profile row, and such a column is
+                    // left out of the profile.
                     r = (Profile.tblColumnProfileRow)tbl.Rows.Find(dc.FieldName);
+                    if (r == null)
+                        continue;
                     r.colPos = dc.VisibleIndex;
                     r.colWidth = dc.Width;
                     

@@ -323,6 +323,8 @@ namespace WindowsApplication.Forms.View
                     foreach (Xceed.Grid.DataBoundColumn col in this.grdTrades.Columns)
                     {
                         myrow = (WindowsApplication.Dataset.Profile.tblColumnProfileRow)(dt.Rows.Find(col.FieldName));
+                        if (myrow == null)
+                            continue;
                         myrow.colPos = col.VisibleIndex ;
                         myrow.colWidth = col.Width;
                         i++;
