@@ -1,5 +1,5 @@
 // Second ("cloud") version of frmNetPosition, moved unchanged out of frmNetPosition.cs (its lines 180-486).
-// It stays out of the build: it repeats the constructor of frmNetPosition.2.cs and needs Classes.clsCommon,
+// It stays out of the build: it repeats the constructor of frmNetPosition.Handlers.cs and needs Classes.clsCommon,
 // CloudDB and GetLastPrice, which exist nowhere, and names grid columns neither dataset nor grid has.
 using System;
 using System.Linq;
