@@ -20,7 +20,7 @@ namespace WindowsApplication.Forms.View
 
             // ShowDialog blocks until the dialog closes, so the file is reread only after the user
             // is done.
-            function();
+            ApplyColumnProfile();
         }
         
         private void fontToolStripMenuItem_Click(object sender, EventArgs e)
@@ -90,7 +90,7 @@ namespace WindowsApplication.Forms.View
             }
         }
 
-        private void function()
+        private void ApplyColumnProfile()
         {
             Dataset.Profile.tblColumnProfileDataTable dtColProfile = profile.tblColumnProfile;
             dtColProfile.Rows.Clear();

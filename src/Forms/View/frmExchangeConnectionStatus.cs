@@ -51,12 +51,12 @@ namespace WindowsApplication.Forms.View
 
         private void columnProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // ShowDialog blocks until the profile dialog closes, so Function reads the profile
+            // ShowDialog blocks until the profile dialog closes, so ApplyColumnProfile reads the profile
             // file only after the dialog is finished with it.
             frmExchConnectionColumnProfile formProfile = new frmExchConnectionColumnProfile();
             formProfile.ShowDialog();
             formProfile.Focus();
-            Function();               
+            ApplyColumnProfile();               
         }
 
         private void customizeToolStripMenuItem_Click(object sender, EventArgs e)
@@ -117,7 +117,7 @@ namespace WindowsApplication.Forms.View
                 _Column.Width = _Column.GetFittedWidth();
         }
 
-        private void Function()
+        private void ApplyColumnProfile()
         {
             // Rows are cleared first because ReadXml adds to the rows already in the table, so
             // reading the file again would otherwise duplicate every column entry.

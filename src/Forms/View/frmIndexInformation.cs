@@ -542,7 +542,7 @@ namespace WindowsApplication.Forms.View
             // This runs only after the modal profile dialog has closed, so whatever that dialog
             // saved to the profile file is applied straight away. Only position and visibility are
             // reapplied here, and the current widths stay as they are.
-            Function();
+            ApplyColumnProfile();
         }
 
         #endregion
@@ -665,7 +665,7 @@ namespace WindowsApplication.Forms.View
         /// <summary>
         /// Function to bind columns and column profile from saved file.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             // The profile table is cleared before ReadXml because ReadXml adds to the rows already
             // there, so a second read would leave each column listed twice.

@@ -34,7 +34,7 @@ namespace WindowsApplication.Forms.View
             frmNetPositionColumnProfile frmNetPositionColumnProfile = new frmNetPositionColumnProfile();
             frmNetPositionColumnProfile.ShowDialog();
             frmNetPositionColumnProfile.Focus();
-            this.Function();
+            this.ApplyColumnProfile();
         }
 
         private void fontToolStripMenuItem_Click(object sender, EventArgs e)
@@ -88,7 +88,7 @@ namespace WindowsApplication.Forms.View
         }
 
         #region Profile Loading and saving
-        private void Function()
+        private void ApplyColumnProfile()
         {
             var dtblColumn = this.profile.tblColumnProfile;
             dtblColumn.Rows.Clear();

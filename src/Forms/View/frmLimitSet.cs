@@ -19,7 +19,7 @@ namespace WindowsApplication.Forms.View
             WindowsApplication.Forms.ContexMenuForm.frmLimitSetColumnProfile frmColumnProfile = new WindowsApplication.Forms.ContexMenuForm.frmLimitSetColumnProfile();
             frmColumnProfile.ShowDialog();
             frmColumnProfile.Focus();
-            Function();
+            ApplyColumnProfile();
         }
 
         private void fontToolStripMenuItem_Click(object sender, EventArgs e)
@@ -77,7 +77,7 @@ namespace WindowsApplication.Forms.View
         /// Reloads the profile after the column profile dialog closes. It restores only order and
         /// visibility; widths stay as they are.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             Dataset.Profile.tblColumnProfileDataTable ColumnProfileTable = profile.tblColumnProfile;
             // ReadXml adds to the rows already in the table, so the table is cleared first to

@@ -242,8 +242,8 @@ namespace WindowsApplication.Forms.View
 
         #region Column Profile
         /// <summary>
-        /// The profile dialog is modal, so the user's choices are written out before Function()
-        /// runs. Function() then re-reads the profile file and applies the new order and visibility
+        /// The profile dialog is modal, so the user's choices are written out before ApplyColumnProfile()
+        /// runs. ApplyColumnProfile() then re-reads the profile file and applies the new order and visibility
         /// to this grid.
         /// </summary>
         private void columnProfileToolStripMenuItem_Click(object sender, EventArgs e)
@@ -251,7 +251,7 @@ namespace WindowsApplication.Forms.View
             WindowsApplication.Forms.ContexMenuForm.frmOrderHistoryColProfile fColProfile = new WindowsApplication.Forms.ContexMenuForm.frmOrderHistoryColProfile();
             fColProfile.ShowDialog();
             fColProfile.Focus();
-            this.Function();
+            this.ApplyColumnProfile();
         }
         #endregion Column Profile
 
@@ -310,14 +310,14 @@ namespace WindowsApplication.Forms.View
         }
         #endregion ForeColor
 
-        #region Function Method
+        #region ApplyColumnProfile Method
         /// <summary>
         /// Re-reads the saved column profile and applies each column's position and visibility, but
         /// not its width, so widths the user has set on screen stay as they are. Each r.colId is
         /// used as the key into the grid's Columns collection, so the ids in the file must match
         /// the grid's column keys.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             Dataset.Profile.tblColumnProfileDataTable tblColumnProfile = this.profile.tblColumnProfile;
             // DataTable.ReadXml adds rows to whatever the table already holds, so the table is
@@ -337,7 +337,7 @@ namespace WindowsApplication.Forms.View
                 }
             }
         }
-        #endregion Function Method
+        #endregion ApplyColumnProfile Method
 
         #region TitleBar ToolStripMenuItem click
         /// <summary>
@@ -405,7 +405,7 @@ namespace WindowsApplication.Forms.View
         #region OrderHistory Form load
         /// <summary>
         /// On load, the saved profile restores each column's position, width and visibility. The
-        /// same clear-then-read step as in Function() keeps rows from being duplicated.
+        /// same clear-then-read step as in ApplyColumnProfile() keeps rows from being duplicated.
         /// </summary>
         private void frmOrderHistory_Load(object sender, EventArgs e)
         {

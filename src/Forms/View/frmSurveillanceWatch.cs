@@ -21,7 +21,7 @@ namespace WindowsApplication.Forms.View
             surveillanceWatchColumnProfile.Focus();
             // ShowDialog blocks until the profile dialog closes, so the file it may have written
             // is read back only after that.
-            Function();
+            ApplyColumnProfile();
             
         }
 
@@ -178,7 +178,7 @@ namespace WindowsApplication.Forms.View
         /// Reapplies only position and visibility from the profile file after the column profile
         /// dialog closes; widths are left as the user set them, unlike at load.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             WindowsApplication.Dataset.Profile.tblColumnProfileDataTable columns = profile.tblColumnProfile;
 
