@@ -39,11 +39,11 @@ namespace WindowsApplication.Forms.View
 
         private void backColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog fd = new ColorDialog();
-            fd.Color = Properties.Settings.Default.BhavCopyBackColor;
-            if (fd.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.BhavCopyBackColor;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.BhavCopyBackColor = fd.Color;
+                Properties.Settings.Default.BhavCopyBackColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }
 
@@ -52,11 +52,11 @@ namespace WindowsApplication.Forms.View
 
         private void foreColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog fd = new ColorDialog();
-            fd.Color = Properties.Settings.Default.BhavCopyColor;
-            if (fd.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.BhavCopyColor;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.BhavCopyColor = fd.Color;
+                Properties.Settings.Default.BhavCopyColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }
 

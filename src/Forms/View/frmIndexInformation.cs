@@ -556,14 +556,14 @@ namespace WindowsApplication.Forms.View
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void fontToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FontDialog ofd = new FontDialog();
-            ofd.Font = Settings.Default.IndexInformationFont;
+            FontDialog fontDialog = new FontDialog();
+            fontDialog.Font = Settings.Default.IndexInformationFont;
 
-            if (ofd.ShowDialog() == DialogResult.OK)
+            if (fontDialog.ShowDialog() == DialogResult.OK)
             {
                 // The font is saved only when the user presses OK. The grid's Font is also bound
                 // to this setting with OnPropertyChanged.
-                Settings.Default.IndexInformationFont = ofd.Font;
+                Settings.Default.IndexInformationFont = fontDialog.Font;
                 Settings.Default.Save();
             }
 
@@ -582,13 +582,13 @@ namespace WindowsApplication.Forms.View
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void backColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog ofd = new ColorDialog();
-            ofd.Color = Settings.Default.IndexInformationBackColor;
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Settings.Default.IndexInformationBackColor;
 
-            if (ofd.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 // Like the font, the back colour is persisted only when the user presses OK.
-                Settings.Default.IndexInformationBackColor = ofd.Color;
+                Settings.Default.IndexInformationBackColor = colorDialog.Color;
                 Settings.Default.Save();
             }
 
@@ -607,13 +607,13 @@ namespace WindowsApplication.Forms.View
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void foreColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog ofd = new ColorDialog();
-            ofd.Color = Settings.Default.IndexInformationColor;
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Settings.Default.IndexInformationColor;
 
-            if (ofd.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 // The fore colour is stored in the IndexInformationColor setting.
-                Settings.Default.IndexInformationColor = ofd.Color;
+                Settings.Default.IndexInformationColor = colorDialog.Color;
                 Settings.Default.Save();
             }
 
