@@ -145,13 +145,13 @@ namespace WindowsApplication.Forms.View
 
             if (columns.Rows.Count >= 1)
             {
-                foreach (WindowsApplication.Dataset.Profile.tblColumnProfileRow values in columns.Rows)
+                foreach (WindowsApplication.Dataset.Profile.tblColumnProfileRow row in columns.Rows)
                 {
                     // Indexing Columns by colId means every colId in the file must match a column
                     // name in the grid, or this lookup fails and the rest of the load stops.
-                    grdSurveillanceWatch.Columns[values.colId].VisibleIndex = values.colPos;
-                    grdSurveillanceWatch.Columns[values.colId].Width = values.colWidth;
-                    grdSurveillanceWatch.Columns[values.colId].Visible = values.colVisible;
+                    grdSurveillanceWatch.Columns[row.colId].VisibleIndex = row.colPos;
+                    grdSurveillanceWatch.Columns[row.colId].Width = row.colWidth;
+                    grdSurveillanceWatch.Columns[row.colId].Visible = row.colVisible;
                 }
             }
         }
@@ -188,10 +188,10 @@ namespace WindowsApplication.Forms.View
 
             if (columns.Rows.Count >= 1)
             {
-                foreach (WindowsApplication.Dataset.Profile.tblColumnProfileRow values in columns.Rows)
+                foreach (WindowsApplication.Dataset.Profile.tblColumnProfileRow row in columns.Rows)
                 {
-                    grdSurveillanceWatch.Columns[values.colId].VisibleIndex = values.colPos;
-                    grdSurveillanceWatch.Columns[values.colId].Visible = values.colVisible;
+                    grdSurveillanceWatch.Columns[row.colId].VisibleIndex = row.colPos;
+                    grdSurveillanceWatch.Columns[row.colId].Visible = row.colVisible;
                 }
             }
         }
