@@ -89,17 +89,17 @@ namespace WindowsApplication.Forms.ContexMenuForm
             // while enumerating SelectedItems would change that collection mid-loop and end the
             // enumeration with an exception.
             int nosOfItems = lbSelectedColumnsNoDelivery.SelectedItems.Count;
-            string[] row = new string[nosOfItems];
+            string[] itemsToRemove = new string[nosOfItems];
             nosOfItems = 0;
             string str;
             foreach (Object item in lbSelectedColumnsNoDelivery.SelectedItems)
             {
                 str = (string)item;
-                row[nosOfItems] = str;
+                itemsToRemove[nosOfItems] = str;
                 nosOfItems++;
             }
 
-            foreach (string st in row)
+            foreach (string st in itemsToRemove)
             {
                 str = st;
                 lbSelectedColumnsNoDelivery.Items.Remove(str);
