@@ -91,18 +91,15 @@ namespace WindowsApplication.Forms.ContexMenuForm
             int nosOfItems = lbSelectedColumnsNoDelivery.SelectedItems.Count;
             string[] itemsToRemove = new string[nosOfItems];
             nosOfItems = 0;
-            string str;
             foreach (Object item in lbSelectedColumnsNoDelivery.SelectedItems)
             {
-                str = (string)item;
-                itemsToRemove[nosOfItems] = str;
+                itemsToRemove[nosOfItems] = (string)item;
                 nosOfItems++;
             }
 
             foreach (string st in itemsToRemove)
             {
-                str = st;
-                lbSelectedColumnsNoDelivery.Items.Remove(str);
+                lbSelectedColumnsNoDelivery.Items.Remove(st);
             }
         }
 

@@ -82,14 +82,12 @@ namespace WindowsApplication.Forms.ContexMenuForm
             count = 0;
             foreach (object item in lbSelectedColumnsSurveillanceWatch.SelectedItems)
             {
-                string itemToRemove = (string)item;
-                itemsToRemove[count] = itemToRemove;
+                itemsToRemove[count] = (string)item;
                 count++;
             }
             foreach (string name in itemsToRemove)
             {
-                string itemToRemove = name;
-                lbSelectedColumnsSurveillanceWatch.Items.Remove(itemToRemove);
+                lbSelectedColumnsSurveillanceWatch.Items.Remove(name);
             }
 
         }
