@@ -24,8 +24,8 @@ namespace WindowsApplication.Forms.View
         private void customizeToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            frmCustomize objclrManage = new frmCustomize();
-            objclrManage.Show();
+            frmCustomize customize = new frmCustomize();
+            customize.Show();
         }
 
         private void fontToolStripMenuItem_Click(object sender, EventArgs e)

@@ -535,9 +535,9 @@ namespace WindowsApplication.Forms.View
         {
             // ShowDialog blocks until the profile dialog closes, so Focus is only called after
             // that.
-            frmIndexInfoColumnProfile inc = new frmIndexInfoColumnProfile();
-            inc.ShowDialog();
-            inc.Focus();
+            frmIndexInfoColumnProfile profileDialog = new frmIndexInfoColumnProfile();
+            profileDialog.ShowDialog();
+            profileDialog.Focus();
 
             // This runs only after the modal profile dialog has closed, so whatever that dialog
             // saved to the profile file is applied straight away. Only position and visibility are
