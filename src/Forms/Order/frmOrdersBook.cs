@@ -120,51 +120,51 @@ namespace WindowsApplication.Forms.Order
                 // Totals count every row of the chosen security whatever its status, and the
                 // status test afterwards decides visibility. Example: a pending buy of 100 and a
                 // filled buy of 50 show "Buy Qty: 150" with only the pending row visible.
-                foreach (DataRow grd in grdOrdersBook.DataRows)
+                foreach (DataRow row in grdOrdersBook.DataRows)
                 {
                     // In single-security mode, a row of another security is hidden here and left
                     // out of the totals.
                     if (!doAllScrips)
                     {
-                        if (grd.Cells["Scrip Code"].Value.ToString() == scripCode)
+                        if (row.Cells["Scrip Code"].Value.ToString() == scripCode)
                         {
-                            if (grd.Visible)
+                            if (row.Visible)
                             {
                                 // Any side value other than "B" is added to the sell total.
-                                if (grd.Cells["BuyOrSell"].Value.ToString() == "B")
+                                if (row.Cells["BuyOrSell"].Value.ToString() == "B")
                                 {
-                                    lBuyQty += long.Parse(grd.Cells["Pending Quantity"].Value.ToString());
+                                    lBuyQty += long.Parse(row.Cells["Pending Quantity"].Value.ToString());
                                 }
                                 else
                                 {
-                                    lSellQty += long.Parse(grd.Cells["Pending Quantity"].Value.ToString());
+                                    lSellQty += long.Parse(row.Cells["Pending Quantity"].Value.ToString());
                                 }
                             }
                         }
                         else
                         {
-                            grd.Visible = false;
+                            row.Visible = false;
                         }
                     }
                     else
                     {
-                        if (grd.Cells["BuyOrSell"].Value.ToString() == "B")
+                        if (row.Cells["BuyOrSell"].Value.ToString() == "B")
                         {
-                            lBuyQty += long.Parse(grd.Cells["Pending Quantity"].Value.ToString());
+                            lBuyQty += long.Parse(row.Cells["Pending Quantity"].Value.ToString());
                         }
                         else
                         {
-                            lSellQty += long.Parse(grd.Cells["Pending Quantity"].Value.ToString());
+                            lSellQty += long.Parse(row.Cells["Pending Quantity"].Value.ToString());
                         }
                     }
                     // This status test runs last and keeps rows of another security hidden.
-                    if (grd.Cells["Status"].Value.ToString() == "PENDING" && (doAllScrips || grd.Cells["Scrip Code"].Value.ToString() == scripCode))
+                    if (row.Cells["Status"].Value.ToString() == "PENDING" && (doAllScrips || row.Cells["Scrip Code"].Value.ToString() == scripCode))
                     {
-                        grd.Visible = true;
+                        row.Visible = true;
                     }
                     else
                     {
-                        grd.Visible = false;
+                        row.Visible = false;
                     }
                     
                 }
@@ -215,9 +215,9 @@ namespace WindowsApplication.Forms.Order
                 {
                     if (grdOrdersBook.SelectedRows.Count >= 1)
                     {
-                        foreach (DataRow xr in grdOrdersBook.SelectedRows)
+                        foreach (DataRow row in grdOrdersBook.SelectedRows)
                         {
-                            cancelOrder(xr);
+                            cancelOrder(row);
                         }
                     }
                 }
@@ -240,9 +240,9 @@ namespace WindowsApplication.Forms.Order
                 {
                     if (grdOrdersBook.DataRows.Count >= 1)
                     {
-                        foreach (DataRow xr in grdOrdersBook.DataRows)
+                        foreach (DataRow row in grdOrdersBook.DataRows)
                         {
-                            cancelOrder(xr);
+                            cancelOrder(row);
                         }
                     }
                 }
@@ -256,7 +256,7 @@ namespace WindowsApplication.Forms.Order
         /// Sends a delete for one row using its exchange, exchange order number, security and side.
         /// Hidden rows are ignored.
         /// </summary>
-        private void cancelOrder(DataRow xr)
+        private void cancelOrder(DataRow row)
         {
             
             
@@ -266,15 +266,15 @@ namespace WindowsApplication.Forms.Order
             long id;
             try
             {
-                if (xr.Visible == true)
+                if (row.Visible == true)
                 {
                     id = 0;
-                    scrip = xr.Cells["Scrip Code"].Value.ToString();
-                    marketTyp = xr.Cells["Exchange Code"].Value.ToString();
-                    buyorsell = xr.Cells["BuyOrSell"].Value.ToString();
+                    scrip = row.Cells["Scrip Code"].Value.ToString();
+                    marketTyp = row.Cells["Exchange Code"].Value.ToString();
+                    buyorsell = row.Cells["BuyOrSell"].Value.ToString();
                     // A non-numeric order number throws here and goes to the outer handler, which
                     // only logs without a message box.
-                    id = long.Parse(xr.Cells["Exch Ord No"].Value.ToString());
+                    id = long.Parse(row.Cells["Exch Ord No"].Value.ToString());
                     // Service errors are caught for each row, so one failure shows a message and
                     // the rest of the batch still runs.
                     try
@@ -327,24 +327,24 @@ namespace WindowsApplication.Forms.Order
                 if (e.KeyData == (Keys.F2 | Keys.Shift))
                 {
                     // With no row selected this throws and the catch shows the exception text.
-                    DataRow xr = (DataRow)grdOrdersBook.SelectedRows[0] as DataRow;
-                    if (xr.Visible == true)
+                    DataRow row = (DataRow)grdOrdersBook.SelectedRows[0] as DataRow;
+                    if (row.Visible == true)
                     {
-                        string scrip = xr.Cells["Scrip Code"].Value.ToString();
-                        string marketTyp = xr.Cells["Exchange Code"].Value.ToString();
-                        string buyorsell = xr.Cells["BuyOrSell"].Value.ToString();
-                        string pro_client = xr.Cells["Client Code"].Value.ToString();
-                        string scripname = xr.Cells["Scrip Name"].Value.ToString();
-                        long disclosedQty = long.Parse(xr.Cells["Disclosed Quantity"].Value.ToString());
-                        long pending = long.Parse(xr.Cells["Pending Quantity"].Value.ToString());
-                        decimal orderPrice = decimal.Parse(xr.Cells["Price"].Value.ToString());
-                        marketTyp = xr.Cells["Exchange Code"].Value.ToString();
+                        string scrip = row.Cells["Scrip Code"].Value.ToString();
+                        string marketTyp = row.Cells["Exchange Code"].Value.ToString();
+                        string buyorsell = row.Cells["BuyOrSell"].Value.ToString();
+                        string pro_client = row.Cells["Client Code"].Value.ToString();
+                        string scripname = row.Cells["Scrip Name"].Value.ToString();
+                        long disclosedQty = long.Parse(row.Cells["Disclosed Quantity"].Value.ToString());
+                        long pending = long.Parse(row.Cells["Pending Quantity"].Value.ToString());
+                        decimal orderPrice = decimal.Parse(row.Cells["Price"].Value.ToString());
+                        marketTyp = row.Cells["Exchange Code"].Value.ToString();
                         long ID;
-                        string orderType = xr.Cells["Order Type"].Value.ToString();
+                        string orderType = row.Cells["Order Type"].Value.ToString();
                         // The board is fixed to "EOSESS" for every modification.
                         string board = "EOSESS";
-                        string proOrcli = xr.Cells["ProOrCli"].Value.ToString();
-                        ID = long.Parse(xr.Cells["Exch Ord No"].Value.ToString());
+                        string proOrcli = row.Cells["ProOrCli"].Value.ToString();
+                        ID = long.Parse(row.Cells["Exch Ord No"].Value.ToString());
                         // The side picks the form: "B" opens the buy form, any other value opens
                         // the sell form.
                         if (buyorsell == "B")
@@ -425,9 +425,9 @@ namespace WindowsApplication.Forms.Order
         /// </summary>
         private void sizeToFitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            foreach (DataBoundColumn xr in grdOrdersBook.Columns)
+            foreach (DataBoundColumn column in grdOrdersBook.Columns)
             {                
-                xr.Width = xr.GetFittedWidth();                
+                column.Width = column.GetFittedWidth();                
             }
         }
         /// <summary>
@@ -486,9 +486,9 @@ namespace WindowsApplication.Forms.Order
         /// </summary>
         private void columnProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmOrderBookColumnProfile xr = new frmOrderBookColumnProfile();
-            xr.ShowDialog();
-            xr.Focus();
+            frmOrderBookColumnProfile profileDialog = new frmOrderBookColumnProfile();
+            profileDialog.ShowDialog();
+            profileDialog.Focus();
             Function();  
             
         }
@@ -509,13 +509,13 @@ namespace WindowsApplication.Forms.Order
             int colOrder = 1;            
             if (dt.Rows.Count >= 1)
             {
-                foreach (DataBoundColumn xr in grdOrdersBook.Columns)
+                foreach (DataBoundColumn column in grdOrdersBook.Columns)
                 {
-                    dr = (Profile.tblColumnProfileRow)dt.Rows.Find(xr.FieldName);
+                    dr = (Profile.tblColumnProfileRow)dt.Rows.Find(column.FieldName);
                     if (dr == null)
                         continue;
-                    dr.colPos = xr.VisibleIndex;
-                    dr.colWidth = xr.Width;
+                    dr.colPos = column.VisibleIndex;
+                    dr.colWidth = column.Width;
                     colOrder++;
                 }
             }
@@ -530,17 +530,17 @@ namespace WindowsApplication.Forms.Order
         {
             try
             {
-                DataRow xr = (DataRow)e.DataRow;
-                if (xr.Cells["BuyOrSell"].Value.ToString() == "B")
+                DataRow row = (DataRow)e.DataRow;
+                if (row.Cells["BuyOrSell"].Value.ToString() == "B")
                 {
-                    xr.BackColor = Properties.Settings.Default.OrdersBookUpTrendColor;
+                    row.BackColor = Properties.Settings.Default.OrdersBookUpTrendColor;
                 }
                 else
                 {
-                    xr.BackColor = Properties.Settings.Default.OrdersBookDownTrendColor;
+                    row.BackColor = Properties.Settings.Default.OrdersBookDownTrendColor;
 
                 }
-                checkDropDown(xr);
+                checkDropDown(row);
             }
             catch (Exception err)
             {
@@ -594,17 +594,17 @@ namespace WindowsApplication.Forms.Order
 
         private void ddlProCli_SelectedIndexChanged(object sender, EventArgs e)
         {
-            foreach (DataRow grd in grdOrdersBook.DataRows)
+            foreach (DataRow row in grdOrdersBook.DataRows)
             {
-                checkDropDown(grd);
+                checkDropDown(row);
             }
         }
 
         private void ddlOrdType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            foreach (DataRow grd in grdOrdersBook.DataRows)
+            foreach (DataRow row in grdOrdersBook.DataRows)
             {
-                checkDropDown(grd);
+                checkDropDown(row);
             }
         }
 
@@ -650,23 +650,23 @@ namespace WindowsApplication.Forms.Order
             
             try
             {
-                DataRow xr = (DataRow)grdOrdersBook.SelectedRows[0] as DataRow;
-                if (xr.Visible == true)
+                DataRow row = (DataRow)grdOrdersBook.SelectedRows[0] as DataRow;
+                if (row.Visible == true)
                 {
-                    string scrip = xr.Cells["Scrip Code"].Value.ToString();
-                    string marketTyp = xr.Cells["Exchange Code"].Value.ToString();
-                    string buyorsell = xr.Cells["BuyOrSell"].Value.ToString();
-                    string pro_client = xr.Cells["Client Code"].Value.ToString();
-                    string scripname = xr.Cells["Scrip Name"].Value.ToString();
-                    long disclosedQty = long.Parse(xr.Cells["Disclosed Quantity"].Value.ToString());
-                    long pending = long.Parse(xr.Cells["Pending Quantity"].Value.ToString());
-                    decimal orderPrice = decimal.Parse(xr.Cells["Price"].Value.ToString());
-                    marketTyp = xr.Cells["Exchange Code"].Value.ToString();
+                    string scrip = row.Cells["Scrip Code"].Value.ToString();
+                    string marketTyp = row.Cells["Exchange Code"].Value.ToString();
+                    string buyorsell = row.Cells["BuyOrSell"].Value.ToString();
+                    string pro_client = row.Cells["Client Code"].Value.ToString();
+                    string scripname = row.Cells["Scrip Name"].Value.ToString();
+                    long disclosedQty = long.Parse(row.Cells["Disclosed Quantity"].Value.ToString());
+                    long pending = long.Parse(row.Cells["Pending Quantity"].Value.ToString());
+                    decimal orderPrice = decimal.Parse(row.Cells["Price"].Value.ToString());
+                    marketTyp = row.Cells["Exchange Code"].Value.ToString();
                     long ID;
-                    string orderType = xr.Cells["Order Type"].Value.ToString();
+                    string orderType = row.Cells["Order Type"].Value.ToString();
                     string board = "EOSESS";
-                    string proOrcli = xr.Cells["ProOrCli"].Value.ToString();
-                    ID = long.Parse(xr.Cells["Exch Ord No"].Value.ToString()); 
+                    string proOrcli = row.Cells["ProOrCli"].Value.ToString();
+                    ID = long.Parse(row.Cells["Exch Ord No"].Value.ToString()); 
                     if (buyorsell == "B")
                     {
                         frmPlaceBuyOrders frm = new frmPlaceBuyOrders(ID, scrip, scripname, pro_client,
@@ -697,17 +697,17 @@ namespace WindowsApplication.Forms.Order
 
         private void ddlBS_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
         {
-            foreach (DataRow grd in grdOrdersBook.DataRows)
+            foreach (DataRow row in grdOrdersBook.DataRows)
             {
-                checkDropDown(grd);
+                checkDropDown(row);
             }
         }
 
         private void ddlOrderStatus_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
         {
-            foreach (DataRow grd in grdOrdersBook.DataRows)
+            foreach (DataRow row in grdOrdersBook.DataRows)
             {
-                checkDropDown(grd);
+                checkDropDown(row);
             }
         }
         private void onlineBackupToolStripMenuItem_Click(object sender, EventArgs e)
