@@ -261,7 +261,7 @@ namespace WindowsApplication.Forms.Order
             
             
             string scrip ;            
-            string marketTyp ;
+            string exchange ;
             string buyorsell;
             long id;
             try
@@ -270,7 +270,7 @@ namespace WindowsApplication.Forms.Order
                 {
                     id = 0;
                     scrip = row.Cells["Scrip Code"].Value.ToString();
-                    marketTyp = row.Cells["Exchange Code"].Value.ToString();
+                    exchange = row.Cells["Exchange Code"].Value.ToString();
                     buyorsell = row.Cells["BuyOrSell"].Value.ToString();
                     // A non-numeric order number throws here and goes to the outer handler, which
                     // only logs without a message box.
@@ -280,7 +280,7 @@ namespace WindowsApplication.Forms.Order
                     try
                     {
                         
-                        clsMarketwatch.vots.deleteOrder(marketTyp, id, scrip,buyorsell);
+                        clsMarketwatch.vots.deleteOrder(exchange, id, scrip,buyorsell);
                         
                      }
                     catch (CommunicationObjectFaultedException ff)
@@ -331,36 +331,36 @@ namespace WindowsApplication.Forms.Order
                     if (row.Visible == true)
                     {
                         string scrip = row.Cells["Scrip Code"].Value.ToString();
-                        string marketTyp = row.Cells["Exchange Code"].Value.ToString();
+                        string exchange = row.Cells["Exchange Code"].Value.ToString();
                         string buyorsell = row.Cells["BuyOrSell"].Value.ToString();
-                        string pro_client = row.Cells["Client Code"].Value.ToString();
+                        string clientCode = row.Cells["Client Code"].Value.ToString();
                         string scripname = row.Cells["Scrip Name"].Value.ToString();
                         long disclosedQty = long.Parse(row.Cells["Disclosed Quantity"].Value.ToString());
                         long pending = long.Parse(row.Cells["Pending Quantity"].Value.ToString());
                         decimal orderPrice = decimal.Parse(row.Cells["Price"].Value.ToString());
-                        marketTyp = row.Cells["Exchange Code"].Value.ToString();
+                        exchange = row.Cells["Exchange Code"].Value.ToString();
                         long ID;
                         string orderType = row.Cells["Order Type"].Value.ToString();
-                        // The board is fixed to "EOSESS" for every modification.
-                        string board = "EOSESS";
+                        // The validity is fixed to "EOSESS" for every modification.
+                        string validity = "EOSESS";
                         string proOrcli = row.Cells["ProOrCli"].Value.ToString();
                         ID = long.Parse(row.Cells["Exch Ord No"].Value.ToString());
                         // The side picks the form: "B" opens the buy form, any other value opens
                         // the sell form.
                         if (buyorsell == "B")
                         {
-                            frmPlaceBuyOrders frm = new frmPlaceBuyOrders(ID, scrip, scripname, pro_client,
+                            frmPlaceBuyOrders frm = new frmPlaceBuyOrders(ID, scrip, scripname, clientCode,
                             pending, disclosedQty,
-                            orderPrice, marketTyp, orderType, proOrcli, board);
+                            orderPrice, exchange, orderType, proOrcli, validity);
                                 frm.Show();
                                 
                                 
                         }
                         else
                         {
-                            frmPlaceSellOrders fr = new frmPlaceSellOrders(ID, scrip, scripname, pro_client,
+                            frmPlaceSellOrders fr = new frmPlaceSellOrders(ID, scrip, scripname, clientCode,
                             pending, disclosedQty,
-                            orderPrice, marketTyp, orderType, proOrcli, board);
+                            orderPrice, exchange, orderType, proOrcli, validity);
                             fr.Show();
                         }
                     }
@@ -654,31 +654,31 @@ namespace WindowsApplication.Forms.Order
                 if (row.Visible == true)
                 {
                     string scrip = row.Cells["Scrip Code"].Value.ToString();
-                    string marketTyp = row.Cells["Exchange Code"].Value.ToString();
+                    string exchange = row.Cells["Exchange Code"].Value.ToString();
                     string buyorsell = row.Cells["BuyOrSell"].Value.ToString();
-                    string pro_client = row.Cells["Client Code"].Value.ToString();
+                    string clientCode = row.Cells["Client Code"].Value.ToString();
                     string scripname = row.Cells["Scrip Name"].Value.ToString();
                     long disclosedQty = long.Parse(row.Cells["Disclosed Quantity"].Value.ToString());
                     long pending = long.Parse(row.Cells["Pending Quantity"].Value.ToString());
                     decimal orderPrice = decimal.Parse(row.Cells["Price"].Value.ToString());
-                    marketTyp = row.Cells["Exchange Code"].Value.ToString();
+                    exchange = row.Cells["Exchange Code"].Value.ToString();
                     long ID;
                     string orderType = row.Cells["Order Type"].Value.ToString();
-                    string board = "EOSESS";
+                    string validity = "EOSESS";
                     string proOrcli = row.Cells["ProOrCli"].Value.ToString();
                     ID = long.Parse(row.Cells["Exch Ord No"].Value.ToString()); 
                     if (buyorsell == "B")
                     {
-                        frmPlaceBuyOrders frm = new frmPlaceBuyOrders(ID, scrip, scripname, pro_client,
+                        frmPlaceBuyOrders frm = new frmPlaceBuyOrders(ID, scrip, scripname, clientCode,
                         pending, disclosedQty,
-                        orderPrice, marketTyp, orderType, proOrcli, board);
+                        orderPrice, exchange, orderType, proOrcli, validity);
                         frm.Show();
                    }
                     else
                     {
-                        frmPlaceSellOrders fr = new frmPlaceSellOrders(ID, scrip, scripname, pro_client,
+                        frmPlaceSellOrders fr = new frmPlaceSellOrders(ID, scrip, scripname, clientCode,
                         pending, disclosedQty,
-                        orderPrice, marketTyp, orderType, proOrcli, board);
+                        orderPrice, exchange, orderType, proOrcli, validity);
                         fr.Show();
                     }
                 }
