@@ -398,11 +398,11 @@ namespace WindowsApplication.Forms.Order
 
         private void backColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog fd = new ColorDialog();
-            fd.Color = Properties.Settings.Default.OrdersBookBackColor;
-            if (fd.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.OrdersBookBackColor;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.OrdersBookBackColor = fd.Color;
+                Properties.Settings.Default.OrdersBookBackColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }
             grdOrdersBook.BackColor = Properties.Settings.Default.OrdersBookBackColor;
@@ -410,11 +410,11 @@ namespace WindowsApplication.Forms.Order
         }
         private void foreColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog fd = new ColorDialog();
-            fd.Color = Properties.Settings.Default.OrdersBookColor;
-            if (fd.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.OrdersBookColor;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.OrdersBookColor= fd.Color;
+                Properties.Settings.Default.OrdersBookColor= colorDialog.Color;
                 Properties.Settings.Default.Save();
             }
             grdOrdersBook.ForeColor = Properties.Settings.Default.OrdersBookColor;
@@ -613,22 +613,22 @@ namespace WindowsApplication.Forms.Order
         /// </summary>
         private void downTrendColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog fd = new ColorDialog();
-            fd.Color = Properties.Settings.Default.OrdersBookDownTrendColor;
-            if (fd.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.OrdersBookDownTrendColor;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.OrdersBookDownTrendColor = fd.Color;
+                Properties.Settings.Default.OrdersBookDownTrendColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }            
         }
 
         private void upTrendColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog fd = new ColorDialog();
-            fd.Color = Properties.Settings.Default.OrdersBookUpTrendColor;
-            if (fd.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.OrdersBookUpTrendColor;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.OrdersBookUpTrendColor = fd.Color;
+                Properties.Settings.Default.OrdersBookUpTrendColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }            
         }
