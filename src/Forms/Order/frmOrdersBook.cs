@@ -283,15 +283,15 @@ namespace WindowsApplication.Forms.Order
                         clsMarketwatch.vots.deleteOrder(exchange, id, scrip,buyorsell);
                         
                      }
-                    catch (CommunicationObjectFaultedException ff)
+                    catch (CommunicationObjectFaultedException faultedException)
                     {
                         RadMessageBox.Show("Connection lost , please quit and restart appication");
-                        clsLogFile.toLog(ff.ToString());
+                        clsLogFile.toLog(faultedException.ToString());
                     }
-                    catch (EndpointNotFoundException coe)
+                    catch (EndpointNotFoundException endpointException)
                     {
                         RadMessageBox.Show("Could not contact VOTS Server, please try again!");
-                        clsLogFile.toLog(coe.ToString());
+                        clsLogFile.toLog(endpointException.ToString());
                     }
                     catch (Exception e1)
                     {
