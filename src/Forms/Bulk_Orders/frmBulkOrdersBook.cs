@@ -20,7 +20,7 @@ namespace WindowsApplication.Forms.Bulk_Orders
             frmBulkOrderColProfile orderProfile = new frmBulkOrderColProfile();
             orderProfile.ShowDialog();
             orderProfile.Focus();
-            Function();
+            ApplyColumnProfile();
         }
 
         private void customiseToolStripMenuItem_Click(object sender, EventArgs e)
@@ -70,7 +70,7 @@ namespace WindowsApplication.Forms.Bulk_Orders
         /// Reapplies column order and visibility from the profile file after the profile dialog
         /// closes; unlike the Load handler it leaves widths unchanged.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             Profile.tblColumnProfileDataTable table = this.profile.tblColumnProfile;
             // Rows are cleared first because ReadXml merges into the existing rows and would

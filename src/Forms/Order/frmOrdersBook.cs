@@ -433,7 +433,7 @@ namespace WindowsApplication.Forms.Order
         /// <summary>
         /// Reapplies the saved column order and visibility, but not the widths.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             try
             {
@@ -489,7 +489,7 @@ namespace WindowsApplication.Forms.Order
             frmOrderBookColumnProfile profileDialog = new frmOrderBookColumnProfile();
             profileDialog.ShowDialog();
             profileDialog.Focus();
-            Function();  
+            ApplyColumnProfile();  
             
         }
 
