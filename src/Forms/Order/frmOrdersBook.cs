@@ -327,7 +327,7 @@ namespace WindowsApplication.Forms.Order
                 if (e.KeyData == (Keys.F2 | Keys.Shift))
                 {
                     // With no row selected this throws and the catch shows the exception text.
-                    DataRow row = (DataRow)grdOrdersBook.SelectedRows[0] as DataRow;
+                    DataRow row = (DataRow)grdOrdersBook.SelectedRows[0];
                     if (row.Visible == true)
                     {
                         string scrip = row.Cells["Scrip Code"].Value.ToString();
@@ -530,7 +530,7 @@ namespace WindowsApplication.Forms.Order
         {
             try
             {
-                DataRow row = (DataRow)e.DataRow;
+                DataRow row = e.DataRow;
                 if (row.Cells["BuyOrSell"].Value.ToString() == "B")
                 {
                     row.BackColor = Properties.Settings.Default.OrdersBookUpTrendColor;
@@ -650,7 +650,7 @@ namespace WindowsApplication.Forms.Order
             
             try
             {
-                DataRow row = (DataRow)grdOrdersBook.SelectedRows[0] as DataRow;
+                DataRow row = (DataRow)grdOrdersBook.SelectedRows[0];
                 if (row.Visible == true)
                 {
                     string scrip = row.Cells["Scrip Code"].Value.ToString();
