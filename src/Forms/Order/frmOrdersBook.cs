@@ -210,8 +210,7 @@ namespace WindowsApplication.Forms.Order
         {
             try
             {
-                DialogResult dr = RadMessageBox.Show("Cancel the selected order ?", "VOTS Client", MessageBoxButtons.YesNo);
-                if (dr == DialogResult.Yes)
+                if (RadMessageBox.Show("Cancel the selected order ?", "VOTS Client", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     if (grdOrdersBook.SelectedRows.Count >= 1)
                     {
@@ -235,8 +234,7 @@ namespace WindowsApplication.Forms.Order
         {
             try
             {
-                DialogResult dr = RadMessageBox.Show("Cancel the All orders ?", "VOTS Client", MessageBoxButtons.YesNo);
-                if (dr == DialogResult.Yes)
+                if (RadMessageBox.Show("Cancel the All orders ?", "VOTS Client", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     if (grdOrdersBook.DataRows.Count >= 1)
                     {

@@ -377,8 +377,7 @@ namespace WindowsApplication.Forms.Order
 
                 if (this.isModifyOrder == false)
                 {
-                    DialogResult d = RadMessageBox.Show("Are you sure, you want to Submit order ?", "VOTS Client", MessageBoxButtons.YesNo);
-                    if (d == DialogResult.Yes)
+                    if (RadMessageBox.Show("Are you sure, you want to Submit order ?", "VOTS Client", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         try
                         {
@@ -417,8 +416,7 @@ namespace WindowsApplication.Forms.Order
                 }
                 else
                 {
-                    DialogResult d = RadMessageBox.Show("Are you sure, you want to Modify Order ?", "VOTS Client", MessageBoxButtons.YesNo);
-                    if (d == DialogResult.Yes)
+                    if (RadMessageBox.Show("Are you sure, you want to Modify Order ?", "VOTS Client", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         try
                         {
