@@ -103,27 +103,27 @@ namespace WindowsApplication.Forms.View
                 // weighted by quantity: buying 100 at 10 and 50 at 13 gives 150 shares at (1000 +
                 // 650) / 150 = 11.00. The sum and average stay Int32 and Double here, so rounding
                 // happens only when a row is filled.
-                var dtBuyQuery = from dtTrade in Classes.clsMarketwatch.dtTradeBook.AsEnumerable()
-                                 where dtTrade.Field<String>("BuyOrSell") == "B"
-                                 group dtTrade by new { ClientCode = dtTrade.Field<String>("Client Code"), ScripCode = dtTrade.Field<String>("Scrip Code"), ScripName = dtTrade.Field<String>("Scrip Name") } into dtBuyTrade
+                var dtBuyQuery = from trade in Classes.clsMarketwatch.dtTradeBook.AsEnumerable()
+                                 where trade.Field<String>("BuyOrSell") == "B"
+                                 group trade by new { ClientCode = trade.Field<String>("Client Code"), ScripCode = trade.Field<String>("Scrip Code"), ScripName = trade.Field<String>("Scrip Name") } into buyGroup
                                  select new
                                  {
-                                     ClientCode = dtBuyTrade.Key.ClientCode,
-                                     ScripCode = dtBuyTrade.Key.ScripCode,
-                                     ScripName = dtBuyTrade.Key.ScripName,
-                                     NetBuyQty = dtBuyTrade.Sum(dtTrade => dtTrade.Field<Int32>("Quantity")),
-                                     AvgPrice = dtBuyTrade.Sum(dtTrade => dtTrade.Field<Double>("Price") * dtTrade.Field<Int32>("Quantity")) / dtBuyTrade.Sum(dtTrade => dtTrade.Field<Int32>("Quantity"))
+                                     ClientCode = buyGroup.Key.ClientCode,
+                                     ScripCode = buyGroup.Key.ScripCode,
+                                     ScripName = buyGroup.Key.ScripName,
+                                     NetBuyQty = buyGroup.Sum(trade => trade.Field<Int32>("Quantity")),
+                                     AvgPrice = buyGroup.Sum(trade => trade.Field<Double>("Price") * trade.Field<Int32>("Quantity")) / buyGroup.Sum(trade => trade.Field<Int32>("Quantity"))
                                  };
 
-                foreach (var dtBuyTrade in dtBuyQuery)
+                foreach (var buyTotal in dtBuyQuery)
                 {
                     dr = tblNetPosition.NewNetPositionRow();
-                    dr.ClientCode = dtBuyTrade.ClientCode;
-                    dr.ScripCode = dtBuyTrade.ScripCode;
-                    dr.ScripName = dtBuyTrade.ScripName;
-                    dr.Buy_Qty = dtBuyTrade.NetBuyQty;
-                    dr.Buy_Avg = Convert.ToDecimal(dtBuyTrade.AvgPrice.ToString("f2"));
-                    dr.Buy_Val = Convert.ToDecimal((dtBuyTrade.NetBuyQty * dtBuyTrade.AvgPrice).ToString("f0"));
+                    dr.ClientCode = buyTotal.ClientCode;
+                    dr.ScripCode = buyTotal.ScripCode;
+                    dr.ScripName = buyTotal.ScripName;
+                    dr.Buy_Qty = buyTotal.NetBuyQty;
+                    dr.Buy_Avg = Convert.ToDecimal(buyTotal.AvgPrice.ToString("f2"));
+                    dr.Buy_Val = Convert.ToDecimal((buyTotal.NetBuyQty * buyTotal.AvgPrice).ToString("f0"));
                     dr.Net_Qty = dr.Buy_Qty;
                     
                     dr.Market_Price = 0;
@@ -136,34 +136,34 @@ namespace WindowsApplication.Forms.View
                     tblNetPosition.Rows.Add(dr);
                 }
 
-                var dtSellQuery = from dtTrade in Classes.clsMarketwatch.dtTradeBook.AsEnumerable()
-                                where dtTrade.Field<String>("BuyOrSell") == "S"
-                                group dtTrade by new { ClientCode = dtTrade.Field<String>("Client Code"), ScripCode = dtTrade.Field<String>("Scrip Code"), ScripName = dtTrade.Field<String>("Scrip Name") } into dtBuyTrade
+                var dtSellQuery = from trade in Classes.clsMarketwatch.dtTradeBook.AsEnumerable()
+                                where trade.Field<String>("BuyOrSell") == "S"
+                                group trade by new { ClientCode = trade.Field<String>("Client Code"), ScripCode = trade.Field<String>("Scrip Code"), ScripName = trade.Field<String>("Scrip Name") } into sellGroup
                                 select new
                                 {
-                                    ClientCode = dtBuyTrade.Key.ClientCode,
-                                    ScripCode = dtBuyTrade.Key.ScripCode,
-                                    ScripName = dtBuyTrade.Key.ScripName,
-                                    NetSellQty = dtBuyTrade.Sum(dtTrade => dtTrade.Field<Int32>("Quantity")),
-                                    AvgPrice = dtBuyTrade.Sum(dtTrade => dtTrade.Field<Double>("Price") * dtTrade.Field<Int32>("Quantity")) / dtBuyTrade.Sum(dtTrade => dtTrade.Field<Int32>("Quantity"))
+                                    ClientCode = sellGroup.Key.ClientCode,
+                                    ScripCode = sellGroup.Key.ScripCode,
+                                    ScripName = sellGroup.Key.ScripName,
+                                    NetSellQty = sellGroup.Sum(trade => trade.Field<Int32>("Quantity")),
+                                    AvgPrice = sellGroup.Sum(trade => trade.Field<Double>("Price") * trade.Field<Int32>("Quantity")) / sellGroup.Sum(trade => trade.Field<Int32>("Quantity"))
                                 };
 
-                foreach (var dtBuyTrade in dtSellQuery)
+                foreach (var sellTotal in dtSellQuery)
                 {
                     // Find looks rows up by client code and scrip code, in that order, so the
                     // table's primary key must be those two columns. Scrip name is not part of the
                     // key, so a sell group whose name differs from the buy group's for the same
                     // key is merged into the buy row.
-                    dr = (WindowsApplication.Dataset.DataSetNetPosition.NetPositionRow) tblNetPosition.Rows.Find(new string[] { dtBuyTrade.ClientCode, dtBuyTrade.ScripCode });
+                    dr = (WindowsApplication.Dataset.DataSetNetPosition.NetPositionRow) tblNetPosition.Rows.Find(new string[] { sellTotal.ClientCode, sellTotal.ScripCode });
                     if (dr == null)
                     {
                         dr = tblNetPosition.NewNetPositionRow();
-                        dr.ClientCode = dtBuyTrade.ClientCode;
-                        dr.ScripCode = dtBuyTrade.ScripCode;
-                        dr.ScripName = dtBuyTrade.ScripName;
-                        dr.Sell_Qty = dtBuyTrade.NetSellQty;
-                        dr.Sell_Avg = Convert.ToDecimal(dtBuyTrade.AvgPrice.ToString("f2"));
-                        dr.Sell_Val = Convert.ToDecimal((dtBuyTrade.NetSellQty * dtBuyTrade.AvgPrice).ToString("f0"));
+                        dr.ClientCode = sellTotal.ClientCode;
+                        dr.ScripCode = sellTotal.ScripCode;
+                        dr.ScripName = sellTotal.ScripName;
+                        dr.Sell_Qty = sellTotal.NetSellQty;
+                        dr.Sell_Avg = Convert.ToDecimal(sellTotal.AvgPrice.ToString("f2"));
+                        dr.Sell_Val = Convert.ToDecimal((sellTotal.NetSellQty * sellTotal.AvgPrice).ToString("f0"));
                         // A client with only sells gets a negative net quantity; selling 40 gives
                         // -40.
                         dr.Net_Qty = -1 * dr.Sell_Qty;
@@ -178,9 +178,9 @@ namespace WindowsApplication.Forms.View
                     }
                     else
                     {
-                        dr.Sell_Qty = dtBuyTrade.NetSellQty;
-                        dr.Sell_Avg = Convert.ToDecimal(dtBuyTrade.AvgPrice.ToString("f2"));
-                        dr.Sell_Val = Convert.ToDecimal((dtBuyTrade.NetSellQty * dtBuyTrade.AvgPrice).ToString("f0"));
+                        dr.Sell_Qty = sellTotal.NetSellQty;
+                        dr.Sell_Avg = Convert.ToDecimal(sellTotal.AvgPrice.ToString("f2"));
+                        dr.Sell_Val = Convert.ToDecimal((sellTotal.NetSellQty * sellTotal.AvgPrice).ToString("f0"));
                         dr.Net_Qty = dr.Buy_Qty - dr.Sell_Qty;
                         if(dr.Net_Qty == 0)
                         {
