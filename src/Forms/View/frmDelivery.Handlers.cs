@@ -63,13 +63,13 @@ namespace WindowsApplication.Forms.View
             // open.
             if (!clsMarketwatch.doAllScripTrades)
                 clsMarketwatch.doAllScripTrades = true;
-            Dataset.Profile.tblColumnProfileDataTable Function = profile.tblColumnProfile;
-            Function.Rows.Clear();
-            Function.ReadXml(Application.StartupPath + "\\Profiles\\Trades.col");
+            Dataset.Profile.tblColumnProfileDataTable columnProfile = profile.tblColumnProfile;
+            columnProfile.Rows.Clear();
+            columnProfile.ReadXml(Application.StartupPath + "\\Profiles\\Trades.col");
             // An empty profile leaves the designer layout as it is.
-            if(!(Function.Rows.Count < 1))
+            if(!(columnProfile.Rows.Count < 1))
             {
-                foreach (Dataset.Profile.tblColumnProfileRow r in Function.Rows)
+                foreach (Dataset.Profile.tblColumnProfileRow r in columnProfile.Rows)
                 {
                     // Each colId must name an existing grid column, or the indexer lookup fails.
                     grdTrades.Columns[r.colId].VisibleIndex = r.colPos;
