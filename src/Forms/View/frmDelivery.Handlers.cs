@@ -163,7 +163,7 @@ namespace WindowsApplication.Forms.View
         /// This reapplies position and visibility from Trades.col after the profile dialog closes.
         /// Widths are left as they are.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             Dataset.Profile.tblColumnProfileDataTable dtColProfileHolding = profile.tblColumnProfile;
             dtColProfileHolding.Rows.Clear();
@@ -185,7 +185,7 @@ namespace WindowsApplication.Forms.View
             // after any edits are done.
             f.ShowDialog();
             f.Focus();
-            Function();
+            ApplyColumnProfile();
         }
 
         private void saveColumnProfileToolStripMenuItem_Click(object sender, EventArgs e)

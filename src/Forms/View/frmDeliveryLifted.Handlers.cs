@@ -76,7 +76,7 @@ namespace WindowsApplication.Forms.View
             // after any changes are written.
             cp.ShowDialog();
             cp.Focus();
-            Function();
+            ApplyColumnProfile();
         } 
         #endregion
 
@@ -329,12 +329,12 @@ namespace WindowsApplication.Forms.View
         }
         #endregion
 
-        #region Function
+        #region ApplyColumnProfile
         /// <summary>
         /// This method will fetch column profile
         /// from xml file.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             // Any read or lookup failure is swallowed, leaving the grid as it was.
             try

@@ -52,7 +52,7 @@ namespace WindowsApplication.Forms.View
 
             // Runs after the modal profile dialog closes, so changes made there reach the grid at
             // once.
-            this.Function();
+            this.ApplyColumnProfile();
         }
 
         private void fontToolStripMenuItem_Click(object sender, EventArgs e)
@@ -124,7 +124,7 @@ namespace WindowsApplication.Forms.View
             Profile.tblColumnProfileDataTable tblColumnProfile = this.profile.tblColumnProfile;
             tblColumnProfile.Rows.Clear();
             // ReadXml is not guarded here, so a missing or malformed profile file makes the load
-            // fail, unlike Function and the save handler.
+            // fail, unlike ApplyColumnProfile and the save handler.
             tblColumnProfile.ReadXml(Application.StartupPath + "\\Profiles\\TradesDeliveryPending.col");
             if (tblColumnProfile.Rows.Count >= 1)
             {
@@ -263,7 +263,7 @@ namespace WindowsApplication.Forms.View
         /// Reapplies column order and visibility from the saved profile, but not widths; any
         /// failure, including a missing file, is silently ignored.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             try
             {

@@ -39,7 +39,7 @@ namespace WindowsApplication.Forms.View
             frmTradesColumnProfile f = new frmTradesColumnProfile();
             f.ShowDialog();
             f.Focus();
-            Function();
+            ApplyColumnProfile();
         }
 
         private void fontToolStripMenuItem_Click(object sender, EventArgs e)
@@ -289,7 +289,7 @@ namespace WindowsApplication.Forms.View
         /// Reloads the column profile after the profile dialog closes. It restores position and
         /// visibility only and leaves widths as they are.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
             Profile.tblColumnProfileDataTable tbl = profile.tblColumnProfile;
             tbl.Rows.Clear();

@@ -47,7 +47,7 @@ namespace WindowsApplication.Forms.View
 				f.ShowDialog();
 				f.Focus();
 
-                Function();
+                ApplyColumnProfile();
 			}
 			catch (Exception)
 			{
@@ -262,7 +262,7 @@ namespace WindowsApplication.Forms.View
             }
 		}
 
-        private void Function()
+        private void ApplyColumnProfile()
         {
             WindowsApplication.Dataset.Profile.tblColumnProfileDataTable dt = profile.tblColumnProfile;
             dt.Rows.Clear();
