@@ -106,14 +106,14 @@ namespace WindowsApplication.Forms.View
         /// </summary>
         private void backColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog forecolor = new ColorDialog();
-            forecolor.Color = Properties.Settings.Default.TradesBackColor;
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.TradesBackColor;
 
             // Same pattern as the font: save on OK, then always apply the stored colour to the
             // grid.
-            if (forecolor.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.TradesBackColor = forecolor.Color;
+                Properties.Settings.Default.TradesBackColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }
             grdTrades.BackColor = Properties.Settings.Default.TradesBackColor;
@@ -507,26 +507,26 @@ namespace WindowsApplication.Forms.View
 
         private void downTrendColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog forecolor = new ColorDialog();
-            forecolor.Color = Properties.Settings.Default.TradesDownTrendColor;
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.TradesDownTrendColor;
 
             // The chosen down-trend colour applies to rows added afterwards.
-            if (forecolor.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.TradesDownTrendColor = forecolor.Color;
+                Properties.Settings.Default.TradesDownTrendColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }
         }
 
         private void upTrendColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog forecolor = new ColorDialog();
-            forecolor.Color = Properties.Settings.Default.TradesUpTrendColor;
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.TradesUpTrendColor;
 
             // The chosen up-trend colour applies to rows added afterwards.
-            if (forecolor.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.TradesUpTrendColor = forecolor.Color;
+                Properties.Settings.Default.TradesUpTrendColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }
         }
