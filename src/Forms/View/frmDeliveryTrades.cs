@@ -181,8 +181,8 @@ namespace WindowsApplication.Forms.View
             this.tblTradesBindingSource.DataSource = dataSource;
             // The owner is cast to frmVOTSClientver without a check, so opening this form with
             // no owner or another owner type throws here before any totals are summed.
-            frmVOTSClientver mdiParent = (frmVOTSClientver)base.Owner;
-            string currentScripCode = mdiParent.getCurrentScripCode();
+            frmVOTSClientver mainWindow = (frmVOTSClientver)base.Owner;
+            string currentScripCode = mainWindow.getCurrentScripCode();
             long buyQuantity = 0L;
             long sellQuantity = 0L;
             double buyPrice = 0.0;
