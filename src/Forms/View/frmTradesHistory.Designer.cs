@@ -138,11 +138,11 @@ namespace WindowsApplication.Forms.View
 
             if (dt.Rows.Count >= 1)
 			{
-                foreach (WindowsApplication.Dataset.Profile.tblColumnProfileRow tbl in dt.Rows)
+                foreach (WindowsApplication.Dataset.Profile.tblColumnProfileRow row in dt.Rows)
 				{
-                    grdTrades.Columns[tbl.colId].VisibleIndex = tbl.colPos;
-                    grdTrades.Columns[tbl.colId].Width = tbl.colWidth;
-                    grdTrades.Columns[tbl.colId].Visible = tbl.colVisible;
+                    grdTrades.Columns[row.colId].VisibleIndex = row.colPos;
+                    grdTrades.Columns[row.colId].Width = row.colWidth;
+                    grdTrades.Columns[row.colId].Visible = row.colVisible;
 				}
 			}
 
@@ -271,10 +271,10 @@ namespace WindowsApplication.Forms.View
 
             if (dt.Rows.Count >= 1)
             {
-                foreach (WindowsApplication.Dataset.Profile.tblColumnProfileRow tbl in dt.Rows)
+                foreach (WindowsApplication.Dataset.Profile.tblColumnProfileRow row in dt.Rows)
                 {
-                    grdTrades.Columns[tbl.colId].VisibleIndex = tbl.colPos;
-                    grdTrades.Columns[tbl.colId].Visible = tbl.colVisible;
+                    grdTrades.Columns[row.colId].VisibleIndex = row.colPos;
+                    grdTrades.Columns[row.colId].Visible = row.colVisible;
                 }
             }
         }
