@@ -456,7 +456,7 @@ namespace WindowsApplication.Forms.View
             // 
             // btnRefresh
             // 
-            this.btnRefresh.Font = new System.Drawing.Font("Times New Roman", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))));
+            this.btnRefresh.Font = new System.Drawing.Font("Times New Roman", 11.25F, System.Drawing.FontStyle.Bold);
             this.btnRefresh.Location = new System.Drawing.Point(466, 19);
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Size = new System.Drawing.Size(75, 23);
@@ -468,7 +468,7 @@ namespace WindowsApplication.Forms.View
             // 
             this.dateTimePickerTo.Checked = true;
             this.dateTimePickerTo.CustomFormat = "dd-MM-yyyy";
-            this.dateTimePickerTo.Font = new System.Drawing.Font("Times New Roman", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))));
+            this.dateTimePickerTo.Font = new System.Drawing.Font("Times New Roman", 11.25F, System.Drawing.FontStyle.Bold);
             this.dateTimePickerTo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePickerTo.Location = new System.Drawing.Point(360, 19);
             this.dateTimePickerTo.MaxDate = new System.DateTime(9998, 12, 31, 0, 0, 0, 0);
@@ -484,7 +484,7 @@ namespace WindowsApplication.Forms.View
             // 
             this.dateTimePickerFrom.Checked = true;
             this.dateTimePickerFrom.CustomFormat = "dd-MM-yyyy";
-            this.dateTimePickerFrom.Font = new System.Drawing.Font("Times New Roman", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))));
+            this.dateTimePickerFrom.Font = new System.Drawing.Font("Times New Roman", 11.25F, System.Drawing.FontStyle.Bold);
             this.dateTimePickerFrom.ForeColor = System.Drawing.Color.Black;
             this.dateTimePickerFrom.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePickerFrom.Location = new System.Drawing.Point(254, 19);
@@ -500,7 +500,7 @@ namespace WindowsApplication.Forms.View
             // 
             // ddlBS
             // 
-            this.ddlBS.Font = new System.Drawing.Font("Times New Roman", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))));
+            this.ddlBS.Font = new System.Drawing.Font("Times New Roman", 11.25F, System.Drawing.FontStyle.Bold);
             this.ddlBS.ForeColor = System.Drawing.SystemColors.WindowText;
             radListDataItem4.Text = "B";
             radListDataItem4.TextWrap = true;
