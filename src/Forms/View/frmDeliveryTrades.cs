@@ -177,8 +177,7 @@ namespace WindowsApplication.Forms.View
 
         private void fetchTradesFromServer()
         {
-            TradesDataset.tblTradesDataTable dataSource = clsMarketwatch.vots.getDeliveryPending(clsMarketwatch.currUsername);
-            this.tblTradesBindingSource.DataSource = dataSource;
+            this.tblTradesBindingSource.DataSource = clsMarketwatch.vots.getDeliveryPending(clsMarketwatch.currUsername);
             // The owner is cast to frmVOTSClientver without a check, so opening this form with
             // no owner or another owner type throws here before any totals are summed.
             frmVOTSClientver mainWindow = (frmVOTSClientver)base.Owner;
@@ -315,8 +314,7 @@ namespace WindowsApplication.Forms.View
             {
                 Profile.tblColumnProfileDataTable table = new Profile.tblColumnProfileDataTable();
                 table.ReadXml(Application.StartupPath + "\\Profiles\\TradesDeliveryPending.col");
-                DataColumn[] primaryKey = new DataColumn[] { table.colIdColumn };
-                table.PrimaryKey = primaryKey;
+                table.PrimaryKey = new DataColumn[] { table.colIdColumn };
                 // Starts at 1 and is only incremented; nothing reads it.
                 int columnCount = 1;
                 // With an empty or missing profile file nothing is updated and the table written
