@@ -27,11 +27,11 @@ namespace WindowsApplication
         private void columnProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Forms.ContexMenuForm.frmBSEAuctionInqColProfile bseAucinqcolprofile = new Forms.ContexMenuForm.frmBSEAuctionInqColProfile();
-            // ShowDialog blocks, so Function only runs after the profile window has closed and its
+            // ShowDialog blocks, so ApplyColumnProfile only runs after the profile window has closed and its
             // changes are on disk.
             bseAucinqcolprofile.ShowDialog();
             bseAucinqcolprofile.Focus();
-            Function();
+            ApplyColumnProfile();
         }
 
         private void fontToolStripMenuItem_Click(object sender, EventArgs e)
@@ -77,7 +77,7 @@ namespace WindowsApplication
         /// Reapplies order and visibility from the profile file after the column profile dialog
         /// closes. Width is not reapplied here, unlike in Load.
         /// </summary>
-        private void Function()
+        private void ApplyColumnProfile()
         {
 
             Dataset.Profile.tblColumnProfileDataTable colProfile = this.profile.tblColumnProfile;

@@ -498,7 +498,7 @@ namespace WindowsApplication
                 mwColProfile.Focus();
                 // ShowDialog blocks until the profile dialog closes, so the saved column file is
                 // reapplied only afterwards.
-                Function();
+                ApplyColumnProfile();
             }
             catch (Exception exp)
             {
@@ -631,7 +631,7 @@ namespace WindowsApplication
         /// <summary>
         /// Reapplies MarketWatch.col using the same steps as Load.
         /// </summary>
-        void Function()
+        void ApplyColumnProfile()
         {
             try
             {
