@@ -335,8 +335,8 @@ namespace WindowsApplication
         /// </summary>
         private void customizeToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
-            frmCustomize tasr = new frmCustomize();
-            tasr.Show();
+            frmCustomize customize = new frmCustomize();
+            customize.Show();
 
         }
 
@@ -344,12 +344,12 @@ namespace WindowsApplication
 
         private void backColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog tt = new ColorDialog();
-            tt.Color = Properties.Settings.Default.MarketStatusBackColor;
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.MarketStatusBackColor;
 
-            if (tt.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.MarketStatusBackColor = tt.Color;
+                Properties.Settings.Default.MarketStatusBackColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }
             // Runs even when the dialog is cancelled, so the grid is set back to the saved colour.
@@ -360,13 +360,13 @@ namespace WindowsApplication
 
         private void foreColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog tt = new ColorDialog();
-            tt.Color = Properties.Settings.Default.MarketStatusColor;
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = Properties.Settings.Default.MarketStatusColor;
 
 
-            if (tt.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.MarketStatusColor = tt.Color;
+                Properties.Settings.Default.MarketStatusColor = colorDialog.Color;
                 Properties.Settings.Default.Save();
             }
             // Runs whether or not the user picked a colour, so the grid always ends up with the
@@ -432,11 +432,11 @@ namespace WindowsApplication
 
         private void fontToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FontDialog ol = new FontDialog();
-            ol.Font = Properties.Settings.Default.MarketStatusFont;
-            if (ol.ShowDialog() == DialogResult.OK)
+            FontDialog fontDialog = new FontDialog();
+            fontDialog.Font = Properties.Settings.Default.MarketStatusFont;
+            if (fontDialog.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default.MarketStatusFont = ol.Font;
+                Properties.Settings.Default.MarketStatusFont = fontDialog.Font;
                 Properties.Settings.Default.Save();
             }
             // Runs whether or not the user picked a font, so the grid always ends up with the

@@ -544,12 +544,12 @@ namespace WindowsApplication
         {
             try
             {
-                ColorDialog fd = new ColorDialog();
-                fd.Color = Properties.Settings.Default.MarketWatchBackColor;
+                ColorDialog colorDialog = new ColorDialog();
+                colorDialog.Color = Properties.Settings.Default.MarketWatchBackColor;
                 // Updating Settings
-                if (fd.ShowDialog() == DialogResult.OK)
+                if (colorDialog.ShowDialog() == DialogResult.OK)
                 {
-                    Properties.Settings.Default.MarketWatchBackColor = fd.Color;
+                    Properties.Settings.Default.MarketWatchBackColor = colorDialog.Color;
                     Properties.Settings.Default.Save();
                 }
                 // End Updating
@@ -565,12 +565,12 @@ namespace WindowsApplication
         {
             try
             {
-                ColorDialog fd = new ColorDialog();
-                fd.Color = Properties.Settings.Default.MarketWatchColor;
+                ColorDialog colorDialog = new ColorDialog();
+                colorDialog.Color = Properties.Settings.Default.MarketWatchColor;
                 // Updating Settings
-                if (fd.ShowDialog() == DialogResult.OK)
+                if (colorDialog.ShowDialog() == DialogResult.OK)
                 {
-                    Properties.Settings.Default.MarketWatchColor = fd.Color;
+                    Properties.Settings.Default.MarketWatchColor = colorDialog.Color;
                     Properties.Settings.Default.Save();
                 }
                 // End Updating
@@ -586,12 +586,12 @@ namespace WindowsApplication
         {
             try
             {
-                ColorDialog fd = new ColorDialog();
-                fd.Color = Properties.Settings.Default.MarketWatchDownTrend;
+                ColorDialog colorDialog = new ColorDialog();
+                colorDialog.Color = Properties.Settings.Default.MarketWatchDownTrend;
                 // Updating Settings
-                if (fd.ShowDialog() == DialogResult.OK)
+                if (colorDialog.ShowDialog() == DialogResult.OK)
                 {
-                    Properties.Settings.Default.MarketWatchDownTrend = fd.Color;
+                    Properties.Settings.Default.MarketWatchDownTrend = colorDialog.Color;
                     Properties.Settings.Default.Save();
                 }
                 // End Updating

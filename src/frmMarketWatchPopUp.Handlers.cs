@@ -162,11 +162,11 @@ namespace WindowsApplication
         {
             try
             {
-                ColorDialog fd = new ColorDialog();
-                fd.Color = Settings.Default.MarketWatchBackColor;
-                if (fd.ShowDialog() == DialogResult.OK)
+                ColorDialog colorDialog = new ColorDialog();
+                colorDialog.Color = Settings.Default.MarketWatchBackColor;
+                if (colorDialog.ShowDialog() == DialogResult.OK)
                 {
-                    Settings.Default.MarketWatchBackColor = fd.Color;
+                    Settings.Default.MarketWatchBackColor = colorDialog.Color;
                     Settings.Default.Save();
                 }
                 grdMarketWatchPopUp.BackColor = Settings.Default.MarketWatchBackColor;
@@ -181,11 +181,11 @@ namespace WindowsApplication
         {
             try
             {
-                ColorDialog fd = new ColorDialog();
-                fd.Color = Settings.Default.MarketWatchColor;
-                if (fd.ShowDialog() == DialogResult.OK)
+                ColorDialog colorDialog = new ColorDialog();
+                colorDialog.Color = Settings.Default.MarketWatchColor;
+                if (colorDialog.ShowDialog() == DialogResult.OK)
                 {
-                    Settings.Default.MarketWatchColor = fd.Color;
+                    Settings.Default.MarketWatchColor = colorDialog.Color;
                     Settings.Default.Save();
                 }
                 grdMarketWatchPopUp.ForeColor = Settings.Default.MarketWatchColor;
