@@ -551,7 +551,7 @@ namespace WindowsApplication
                     if (((CellRow)dr).Cells["Scrip Code"].Value.ToString() != "")
                     {
                         object dataObject;
-                        string oldMarketWatch = string.Empty;
+                        string dragText = string.Empty;
                         foreach (Row row in grdMarketWatch.SelectedRows)
                         {
                             if (row is CellRow)
@@ -562,13 +562,13 @@ namespace WindowsApplication
                                     // one. InsertNewRows relies on this when it skips the final
                                     // split element. An empty cell (Market Type, Status, ND of an
                                     // added scrip) gives an empty field.
-                                    oldMarketWatch = oldMarketWatch + cell.Value + "\t"; ;
+                                    dragText = dragText + cell.Value + "\t"; ;
                                 }
-                                oldMarketWatch += Environment.NewLine;
+                                dragText += Environment.NewLine;
                             }
 
                         }
-                        dataObject = oldMarketWatch as object;
+                        dataObject = dragText as object;
                         return dataObject;
                     }                    
                     else

@@ -381,9 +381,9 @@ namespace WindowsApplication
                     // added to scripFinder.
                     Int32 index = dataRows.IndexOf(grdMarketWatch.CurrentRow);
 
-                    Dataset.MarketWatch.tblMarketWatchDataTable drivers = clsMarketwatch.dsMarketwatch.tblMarketWatch;
-                    Dataset.MarketWatch.tblMarketWatchRow row = drivers.NewtblMarketWatchRow();
-                    drivers.Rows.InsertAt(row, index + 1);
+                    Dataset.MarketWatch.tblMarketWatchDataTable marketWatchTable = clsMarketwatch.dsMarketwatch.tblMarketWatch;
+                    Dataset.MarketWatch.tblMarketWatchRow row = marketWatchTable.NewtblMarketWatchRow();
+                    marketWatchTable.Rows.InsertAt(row, index + 1);
                 }
             }
             catch (Exception e)
@@ -458,7 +458,7 @@ namespace WindowsApplication
         
         private void deleteCurrentRow()
         {
-            Xceed.Grid.DataRow lastRow;
+            Xceed.Grid.DataRow selectedRow;
             try
             {
                 Xceed.Grid.Collections.DataRowList dataRows = grdMarketWatch.DataRows;
@@ -468,12 +468,12 @@ namespace WindowsApplication
                 // deselecting the row.
                 while (grdMarketWatch.SelectedRows.Count > 0)
                 {
-                    lastRow = (Xceed.Grid.DataRow)grdMarketWatch.SelectedRows[0];
+                    selectedRow = (Xceed.Grid.DataRow)grdMarketWatch.SelectedRows[0];
                     Int32 index = dataRows.IndexOf(grdMarketWatch.CurrentRow);
                     // The map entry is dropped along with the row so that later quotes for this
                     // code are ignored.
-                    scripFinder.Remove(lastRow.Cells["Scrip Code"].Value);
-                    grdMarketWatch.DataRows.Remove(lastRow);
+                    scripFinder.Remove(selectedRow.Cells["Scrip Code"].Value);
+                    grdMarketWatch.DataRows.Remove(selectedRow);
                 }
                 // After deletion, selection moves to the row at the current row's index.
                 if (grdMarketWatch.DataRows.Count > 0)
