@@ -118,18 +118,18 @@ namespace WindowsApplication
         /// </summary>
         private void frmBSEAuctionInquiry_Load(object sender, EventArgs e)
         {
-            Dataset.Profile.tblColumnProfileDataTable colPolicy = this.profile.tblColumnProfile;
-            colPolicy.Rows.Clear();
+            Dataset.Profile.tblColumnProfileDataTable colProfile = this.profile.tblColumnProfile;
+            colProfile.Rows.Clear();
             // Rows are cleared first so rereading the file never duplicates rows in the shared
             // profile table.
-            colPolicy.ReadXml(Application.StartupPath + "\\Profiles\\BSEAuctionInquiry.col");
-            if (colPolicy.Rows.Count > 0)
+            colProfile.ReadXml(Application.StartupPath + "\\Profiles\\BSEAuctionInquiry.col");
+            if (colProfile.Rows.Count > 0)
             {
-                foreach (Dataset.Profile.tblColumnProfileRow colPolicyrows in colPolicy.Rows)
+                foreach (Dataset.Profile.tblColumnProfileRow profileRow in colProfile.Rows)
                 {
-                    grdBSEAuctionInquiry.Columns[colPolicyrows.colId].VisibleIndex = colPolicyrows.colPos;
-                    grdBSEAuctionInquiry.Columns[colPolicyrows.colId].Width = colPolicyrows.colWidth;
-                    this.grdBSEAuctionInquiry.Columns[colPolicyrows.colId].Visible = colPolicyrows.colVisible;
+                    grdBSEAuctionInquiry.Columns[profileRow.colId].VisibleIndex = profileRow.colPos;
+                    grdBSEAuctionInquiry.Columns[profileRow.colId].Width = profileRow.colWidth;
+                    this.grdBSEAuctionInquiry.Columns[profileRow.colId].Visible = profileRow.colVisible;
                 }
             }
         }
@@ -158,31 +158,31 @@ namespace WindowsApplication
         /// </summary>
         private void saveColumnProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Dataset.Profile.tblColumnProfileDataTable colPolicy = this.profile.tblColumnProfile;
-            colPolicy.Rows.Clear();
-            colPolicy.ReadXml(Application.StartupPath + "\\Profiles\\BSEAuctionInquiry.col");
+            Dataset.Profile.tblColumnProfileDataTable colProfile = this.profile.tblColumnProfile;
+            colProfile.Rows.Clear();
+            colProfile.ReadXml(Application.StartupPath + "\\Profiles\\BSEAuctionInquiry.col");
             // Rows.Find needs a primary key. It is set after ReadXml so the file's rows are keyed
             // by colId, and a duplicate colId in the file fails here.
-            colPolicy.PrimaryKey = new DataColumn[] { colPolicy.colIdColumn };
+            colProfile.PrimaryKey = new DataColumn[] { colProfile.colIdColumn };
 
-            Dataset.Profile.tblColumnProfileRow colPolicyRow;
+            Dataset.Profile.tblColumnProfileRow profileRow;
 
-            if (colPolicy.Rows.Count > 0)
+            if (colProfile.Rows.Count > 0)
             {
                 foreach (Xceed.Grid.DataBoundColumn columnID in grdBSEAuctionInquiry.Columns)
                 {
                     // Find returns null when a grid column's FieldName has no row in the file, and
                     // such a column is skipped.
-                    colPolicyRow = (Dataset.Profile.tblColumnProfileRow)colPolicy.Rows.Find(columnID.FieldName);
-                    if (colPolicyRow == null)
+                    profileRow = (Dataset.Profile.tblColumnProfileRow)colProfile.Rows.Find(columnID.FieldName);
+                    if (profileRow == null)
                         continue;
-                    colPolicyRow.colPos = columnID.VisibleIndex;
-                    colPolicyRow.colWidth = columnID.Width;
+                    profileRow.colPos = columnID.VisibleIndex;
+                    profileRow.colWidth = columnID.Width;
 
                 }
             }
             // Writes the whole table back, including rows whose colId matches no grid column.
-            colPolicy.WriteXml(Application.StartupPath + "\\Profiles\\BSEAuctionInquiry.col");
+            colProfile.WriteXml(Application.StartupPath + "\\Profiles\\BSEAuctionInquiry.col");
         }
 
         private void statusBarToolStripMenuItem_Click(object sender, EventArgs e)
