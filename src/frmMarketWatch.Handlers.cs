@@ -463,7 +463,6 @@ namespace WindowsApplication
             {
                 Xceed.Grid.Collections.DataRowList dataRows = grdMarketWatch.DataRows;
 
-                Dataset.MarketWatch.tblMarketWatchDataTable drivers = clsMarketwatch.dsMarketwatch.tblMarketWatch;
                 // Removes the first selected row until none remain, which relies on removal also
                 // deselecting the row.
                 while (grdMarketWatch.SelectedRows.Count > 0)
