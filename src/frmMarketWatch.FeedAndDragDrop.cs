@@ -28,13 +28,13 @@ namespace WindowsApplication
                 DataRow currRow = (DataRow)scripFinder[scripCode];
                 if (currRow != null)
                 {
-                    ((CellRow)currRow).BeginEdit();
-                    ((CellRow)currRow).Cells["Sell Price"].BackColor = getTrendColor(decimal.Parse(((CellRow)currRow).Cells["Sell Price"].Value.ToString()), sellPrice, ((CellRow)currRow).Cells["Sell Price"].BackColor);
-                    ((CellRow)currRow).Cells["Sell Price"].Value = sellPrice;
-                    ((CellRow)currRow).Cells["Sell Qty"].BackColor = getTrendColor(decimal.Parse(((CellRow)currRow).Cells["Sell Qty"].Value.ToString()), sellQty, ((CellRow)currRow).Cells["Sell Qty"].BackColor);
-                    ((CellRow)currRow).Cells["Sell Qty"].Value = sellQty;
-                    ((CellRow)currRow).Cells["Last Update Time"].Value = lastUpdateTime;
-                    ((CellRow)currRow).EndEdit();
+                    currRow.BeginEdit();
+                    currRow.Cells["Sell Price"].BackColor = getTrendColor(decimal.Parse(currRow.Cells["Sell Price"].Value.ToString()), sellPrice, currRow.Cells["Sell Price"].BackColor);
+                    currRow.Cells["Sell Price"].Value = sellPrice;
+                    currRow.Cells["Sell Qty"].BackColor = getTrendColor(decimal.Parse(currRow.Cells["Sell Qty"].Value.ToString()), sellQty, currRow.Cells["Sell Qty"].BackColor);
+                    currRow.Cells["Sell Qty"].Value = sellQty;
+                    currRow.Cells["Last Update Time"].Value = lastUpdateTime;
+                    currRow.EndEdit();
                 }
             }
             catch (Exception ex)
@@ -56,13 +56,13 @@ namespace WindowsApplication
                 DataRow currRow = (DataRow)scripFinder[scripCode];
                 if (currRow != null)
                 {
-                    ((CellRow)currRow).BeginEdit();
-                    ((CellRow)currRow).Cells["Buy Qty"].BackColor = getTrendColor(decimal.Parse(((CellRow)currRow).Cells["Buy Qty"].Value.ToString()), buyQty, ((CellRow)currRow).Cells["Buy Qty"].BackColor);
-                    ((CellRow)currRow).Cells["Buy Qty"].Value = buyQty;
-                    ((CellRow)currRow).Cells["Buy Price"].BackColor = getTrendColor(decimal.Parse(((CellRow)currRow).Cells["Buy Price"].Value.ToString()), buyPrice, ((CellRow)currRow).Cells["Buy Price"].BackColor);
-                    ((CellRow)currRow).Cells["Buy Price"].Value = Math.Round(buyPrice,2);
-                    ((CellRow)currRow).Cells["Last Update Time"].Value = lastUpdateTime;
-                    ((CellRow)currRow).EndEdit();
+                    currRow.BeginEdit();
+                    currRow.Cells["Buy Qty"].BackColor = getTrendColor(decimal.Parse(currRow.Cells["Buy Qty"].Value.ToString()), buyQty, currRow.Cells["Buy Qty"].BackColor);
+                    currRow.Cells["Buy Qty"].Value = buyQty;
+                    currRow.Cells["Buy Price"].BackColor = getTrendColor(decimal.Parse(currRow.Cells["Buy Price"].Value.ToString()), buyPrice, currRow.Cells["Buy Price"].BackColor);
+                    currRow.Cells["Buy Price"].Value = Math.Round(buyPrice,2);
+                    currRow.Cells["Last Update Time"].Value = lastUpdateTime;
+                    currRow.EndEdit();
                 }
             }
             catch (Exception ex)
@@ -94,25 +94,25 @@ namespace WindowsApplication
                     DataRow currRow = (DataRow)scripFinder[scripCode];
                     if (currRow != null)
                     {
-                        ((CellRow)currRow).Cells["Buy Qty"].BackColor = getTrendColor(decimal.Parse(((CellRow)currRow).Cells["Buy Qty"].Value.ToString()), buyQty, ((CellRow)currRow).Cells["Buy Qty"].BackColor);
-                        ((CellRow)currRow).Cells["Buy Qty"].Value = buyQty;
-                        ((CellRow)currRow).Cells["Buy Price"].BackColor = getTrendColor(decimal.Parse(((CellRow)currRow).Cells["Buy Price"].Value.ToString()), buyPrice, ((CellRow)currRow).Cells["Buy Price"].BackColor);
-                        ((CellRow)currRow).Cells["Buy Price"].Value = Math.Round(buyPrice, 2);
+                        currRow.Cells["Buy Qty"].BackColor = getTrendColor(decimal.Parse(currRow.Cells["Buy Qty"].Value.ToString()), buyQty, currRow.Cells["Buy Qty"].BackColor);
+                        currRow.Cells["Buy Qty"].Value = buyQty;
+                        currRow.Cells["Buy Price"].BackColor = getTrendColor(decimal.Parse(currRow.Cells["Buy Price"].Value.ToString()), buyPrice, currRow.Cells["Buy Price"].BackColor);
+                        currRow.Cells["Buy Price"].Value = Math.Round(buyPrice, 2);
 
-                        ((CellRow)currRow).Cells["Sell Price"].BackColor = getTrendColor(decimal.Parse(((CellRow)currRow).Cells["Sell Price"].Value.ToString()), sellPrice, ((CellRow)currRow).Cells["Sell Price"].BackColor);
-                        ((CellRow)currRow).Cells["Sell Price"].Value = sellPrice;
-                        ((CellRow)currRow).Cells["Sell Qty"].BackColor = getTrendColor(decimal.Parse(((CellRow)currRow).Cells["Sell Qty"].Value.ToString()), sellQty, ((CellRow)currRow).Cells["Sell Qty"].BackColor);
-                        ((CellRow)currRow).Cells["Sell Qty"].Value = sellQty;
+                        currRow.Cells["Sell Price"].BackColor = getTrendColor(decimal.Parse(currRow.Cells["Sell Price"].Value.ToString()), sellPrice, currRow.Cells["Sell Price"].BackColor);
+                        currRow.Cells["Sell Price"].Value = sellPrice;
+                        currRow.Cells["Sell Qty"].BackColor = getTrendColor(decimal.Parse(currRow.Cells["Sell Qty"].Value.ToString()), sellQty, currRow.Cells["Sell Qty"].BackColor);
+                        currRow.Cells["Sell Qty"].Value = sellQty;
 
-                        ((CellRow)currRow).Cells["High"].Value = High;
-                        ((CellRow)currRow).Cells["Low"].Value = Low;
-                        ((CellRow)currRow).Cells["Open"].Value = Open;
-                        ((CellRow)currRow).Cells["Close"].Value = Close;
-                        ((CellRow)currRow).Cells["Avg Traded Price"].Value = ATP;
-                        ((CellRow)currRow).Cells["Last Traded Price"].Value = LTP;
-                        ((CellRow)currRow).Cells["Volume"].Value = Volume;
-                        ((CellRow)currRow).Cells["Value"].Value = Value;
-                        ((CellRow)currRow).Cells["Last Update Time"].Value = lastUpdateTime;
+                        currRow.Cells["High"].Value = High;
+                        currRow.Cells["Low"].Value = Low;
+                        currRow.Cells["Open"].Value = Open;
+                        currRow.Cells["Close"].Value = Close;
+                        currRow.Cells["Avg Traded Price"].Value = ATP;
+                        currRow.Cells["Last Traded Price"].Value = LTP;
+                        currRow.Cells["Volume"].Value = Volume;
+                        currRow.Cells["Value"].Value = Value;
+                        currRow.Cells["Last Update Time"].Value = lastUpdateTime;
                     }                    
                 }
             }
@@ -139,8 +139,8 @@ namespace WindowsApplication
                 prices[1] = 0;
                 if (currRow != null)
                 {
-                    prices[0] = decimal.Parse(((CellRow)currRow).Cells["Buy Price"].Value.ToString());
-                    prices[1] = decimal.Parse(((CellRow)currRow).Cells["Multiplier"].Value.ToString());
+                    prices[0] = decimal.Parse(currRow.Cells["Buy Price"].Value.ToString());
+                    prices[1] = decimal.Parse(currRow.Cells["Multiplier"].Value.ToString());
                     return prices;
                 }
                 else
@@ -171,20 +171,20 @@ namespace WindowsApplication
                 DataRow currRow = (DataRow)scripFinder[scripCode];
                 if (currRow != null)
                 {
-                    ((CellRow)currRow).BeginEdit();
-                    ((CellRow)currRow).Cells["High"].Value = high;
-                    ((CellRow)currRow).Cells["Low"].Value = low;
-                    ((CellRow)currRow).Cells["Open"].Value = open;
-                    ((CellRow)currRow).Cells["Close"].Value = close;
-                    ((CellRow)currRow).Cells["Avg Traded Price"].Value = avgTradedPrice;
-                    ((CellRow)currRow).Cells["Last Traded Price"].Value = lastTradedPrice;
-                    ((CellRow)currRow).Cells["Volume"].Value = volume;
-                    ((CellRow)currRow).Cells["Value"].Value = value;
-                    ((CellRow)currRow).Cells["Change"].Value = change;
-                    ((CellRow)currRow).Cells["Last Update Time"].Value = lastUpdateTime;
-                    ((CellRow)currRow).Cells["Last Traded Time"].Value = lastTradedTime;
-                    ((CellRow)currRow).Cells["Last Traded Quantity"].Value = lastTradedQuantity;
-                    ((CellRow)currRow).EndEdit();                    
+                    currRow.BeginEdit();
+                    currRow.Cells["High"].Value = high;
+                    currRow.Cells["Low"].Value = low;
+                    currRow.Cells["Open"].Value = open;
+                    currRow.Cells["Close"].Value = close;
+                    currRow.Cells["Avg Traded Price"].Value = avgTradedPrice;
+                    currRow.Cells["Last Traded Price"].Value = lastTradedPrice;
+                    currRow.Cells["Volume"].Value = volume;
+                    currRow.Cells["Value"].Value = value;
+                    currRow.Cells["Change"].Value = change;
+                    currRow.Cells["Last Update Time"].Value = lastUpdateTime;
+                    currRow.Cells["Last Traded Time"].Value = lastTradedTime;
+                    currRow.Cells["Last Traded Quantity"].Value = lastTradedQuantity;
+                    currRow.EndEdit();                    
                 }
             }
             catch (Exception ex)
@@ -285,14 +285,14 @@ namespace WindowsApplication
                 // Keeps one finder entry per scrip code. When a code is added again (for example,
                 // when a dragged row is reinserted), the entry is replaced so that ticks update
                 // the newest row and not the removed one.
-                if (!scripFinder.Contains(((CellRow)dr).Cells["Scrip Code"].Value))
+                if (!scripFinder.Contains(dr.Cells["Scrip Code"].Value))
                 {
-                    scripFinder.Add(((CellRow)dr).Cells["Scrip Code"].Value, dr);
+                    scripFinder.Add(dr.Cells["Scrip Code"].Value, dr);
                 }
                 else
                 {
-                    scripFinder.Remove(((CellRow)dr).Cells["Scrip Code"].Value);
-                    scripFinder.Add(((CellRow)dr).Cells["Scrip Code"].Value, dr);
+                    scripFinder.Remove(dr.Cells["Scrip Code"].Value);
+                    scripFinder.Add(dr.Cells["Scrip Code"].Value, dr);
                 }
             }
             catch (Exception ex)
@@ -304,7 +304,7 @@ namespace WindowsApplication
             {
                 // Drag handlers are attached to every cell of each new row because a drag starts
                 // and ends on cells. Rows added later get the same handlers here.
-                foreach (Cell cell in ((CellRow)e.DataRow).Cells)
+                foreach (Cell cell in e.DataRow.Cells)
                 {
                     cell.AllowDrop = true;
                     cell.MouseDown += new MouseEventHandler(grdMarketWatch_MouseDown);
@@ -547,8 +547,8 @@ namespace WindowsApplication
                 // row has a scrip code, so header or blank rows cannot be dragged.
                 if (grdMarketWatch.CurrentRow is DataRow)
                 {
-                    DataRow dr = (DataRow)((RowList)grdMarketWatch.SelectedRows)[0];
-                    if (((CellRow)dr).Cells["Scrip Code"].Value.ToString() != "")
+                    DataRow dr = (DataRow)grdMarketWatch.SelectedRows[0];
+                    if (dr.Cells["Scrip Code"].Value.ToString() != "")
                     {
                         object dataObject;
                         string dragText = string.Empty;

@@ -433,7 +433,7 @@ namespace WindowsApplication
         {
             try
             {
-                DataRow dr = (DataRow)e.DataRow;
+                DataRow dr = e.DataRow;
                 // Keeps one entry per scrip code. A duplicate code replaces the mapping with the
                 // newest row, so updates go only to that row.
                 if (!scripFinder.Contains(dr.Cells["Scrip Code"].Value))
