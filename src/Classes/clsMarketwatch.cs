@@ -1425,11 +1425,11 @@ namespace WindowsApplication.Classes
                     newTrade.Group = tradeBook.Group;
                     newTrade.BuyOrSell = tradeBook.BuyOrSell;
                     newTrade.Quantity = tradeBook.Quantity;
-                    newTrade.Price = (double)tradeBook.Price;
+                    newTrade.Price = tradeBook.Price;
                     newTrade.ProOrCli = tradeBook.ProOrCli;
                     newTrade.Client_Code = tradeBook.Client_Code;
-                    newTrade.Order_No = tradeBook.Order_No.ToString();
-                    newTrade.Trade_No = tradeBook.Trade_No.ToString();
+                    newTrade.Order_No = tradeBook.Order_No;
+                    newTrade.Trade_No = tradeBook.Trade_No;
                     newTrade.Trade_Time = tradeBook.Trade_Time;
                     newTrade.Order_Type = tradeBook.Order_Type;
                     newTrade.Order_Time = tradeBook.Order_Time;
@@ -1439,11 +1439,11 @@ namespace WindowsApplication.Classes
                 // having succeeded.
                 if (newTrade.BuyOrSell == "B")
                 {
-                    parentForm.setMessage("Delivery for " + "Trade Done " + newTrade.BuyOrSell + " " + newTrade.Client_Code + " " + newTrade.Scrip_Name + " " + newTrade.Quantity + " " + newTrade.Price + " Trade Number : " + newTrade.Trade_No.ToString() + " Time : " + newTrade.Trade_Time.ToString("dd/MM/yyyy") + " " + newTrade.Trade_Time.ToLongTimeString(), clsConst.statusColors.buy, true);
+                    parentForm.setMessage("Delivery for " + "Trade Done " + newTrade.BuyOrSell + " " + newTrade.Client_Code + " " + newTrade.Scrip_Name + " " + newTrade.Quantity + " " + newTrade.Price + " Trade Number : " + newTrade.Trade_No + " Time : " + newTrade.Trade_Time.ToString("dd/MM/yyyy") + " " + newTrade.Trade_Time.ToLongTimeString(), clsConst.statusColors.buy, true);
                 }
                 else
                 {
-                    parentForm.setMessage("Delivery for " + "Trade Done " + newTrade.BuyOrSell + " " + newTrade.Client_Code + " " + newTrade.Scrip_Name + " " + newTrade.Quantity + " " + newTrade.Price + " Trade Number : " + newTrade.Trade_No.ToString() + " Time : " + newTrade.Trade_Time.ToString("dd/MM/yyyy") + " " + newTrade.Trade_Time.ToLongTimeString(), clsConst.statusColors.sell, true);
+                    parentForm.setMessage("Delivery for " + "Trade Done " + newTrade.BuyOrSell + " " + newTrade.Client_Code + " " + newTrade.Scrip_Name + " " + newTrade.Quantity + " " + newTrade.Price + " Trade Number : " + newTrade.Trade_No + " Time : " + newTrade.Trade_Time.ToString("dd/MM/yyyy") + " " + newTrade.Trade_Time.ToLongTimeString(), clsConst.statusColors.sell, true);
                 }
             }
             catch (Exception exc)
