@@ -406,18 +406,16 @@ namespace WindowsApplication
         {
             try
             {
-                string inputData = data;
                 // Lines end with Environment.NewLine ("\r\n"), so splitting on '\n' leaves a
                 // trailing "\r" on each line. The text's final newline also produces an empty last
                 // element, which the empty check skips.
-                string[] splitText = inputData.Split(new char[] { '\n' });
+                string[] splitText = data.Split(new char[] { '\n' });
 
                 foreach (string nextLine in splitText)
                 {
                     if (nextLine != string.Empty)
                     {
-                        string strLine = nextLine;
-                        string[] splitColumns = strLine.Split(new char[] { '\t' });
+                        string[] splitColumns = nextLine.Split(new char[] { '\t' });
                         Dataset.MarketWatch.tblMarketWatchDataTable currTable = WindowsApplication.Classes.clsMarketwatch.dsMarketwatch.tblMarketWatch;
                         System.Data.DataRow row = currTable.NewRow();
                         row.BeginEdit();
@@ -550,7 +548,6 @@ namespace WindowsApplication
                     DataRow dr = (DataRow)grdMarketWatch.SelectedRows[0];
                     if (dr.Cells["Scrip Code"].Value.ToString() != "")
                     {
-                        object dataObject;
                         string dragText = string.Empty;
                         foreach (Row row in grdMarketWatch.SelectedRows)
                         {
@@ -568,8 +565,7 @@ namespace WindowsApplication
                             }
 
                         }
-                        dataObject = dragText as object;
-                        return dataObject;
+                        return dragText;
                     }                    
                     else
                         return null;

@@ -632,7 +632,6 @@ namespace WindowsApplication
                 DataRow dataRow = (DataRow)this.grdMarketWatchPopUp.SelectedRows[0];
                 if (dataRow.Cells["Scrip Code"].Value.ToString() != "")
                 {
-                    object result;
                     string str = string.Empty;
                     foreach (Row row in this.grdMarketWatchPopUp.SelectedRows)
                     {
@@ -648,8 +647,7 @@ namespace WindowsApplication
                             str = str + Environment.NewLine;
                         }
                     }
-                    result = str;
-                    return result;
+                    return str;
                 }
                 else
                 {
