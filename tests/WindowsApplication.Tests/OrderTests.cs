@@ -54,13 +54,14 @@ namespace WindowsApplication.Tests
         [Fact]
         public void ZeroQuantityIsRefusedWithoutAnOrderSent()
         {
-            int before = Rows().Length;
+            // The server's own list, which late callbacks of earlier tests' fills cannot change.
+            int before = clsMarketwatch.vots.getOrderList(AppFixture.User).Rows.Count;
             frmPlaceBuyOrders buy = Open<frmPlaceBuyOrders>("mnuOrder", "mnuBuyOrder");
             SetText(buy, "txtQty", "0");
             app.OnUi(() => Button(buy, "btnSubmit").PerformClick());
             Thread.Sleep(1000);
             Assert.True(app.OnUi(() => buy.Visible));
-            Assert.Equal(before, Rows().Length);
+            Assert.Equal(before, clsMarketwatch.vots.getOrderList(AppFixture.User).Rows.Count);
             app.OnUi(() => buy.Close());
         }
 
