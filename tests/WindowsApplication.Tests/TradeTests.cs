@@ -49,6 +49,16 @@ namespace WindowsApplication.Tests
                 book.Close();
                 position.Close();
             });
+
+            // Opened again, the book shows only the market watch's current scrip.
+            string current = app.OnUi(() => app.Main.getCurrentScripCode());
+            Trade("NP7", "B", 1, current == "INFY" ? "SBIN" : "INFY");
+            book = Open("mnuTrades");
+            app.OnUi(() =>
+            {
+                Assert.False(Rows(book, "grdTrades").Single(r => (string)r.Cells["Client Code"].Value == "NP7").Visible);
+                book.Close();
+            });
         }
 
         [Fact]
@@ -154,10 +164,10 @@ namespace WindowsApplication.Tests
         }
 
         /// <summary>Places an order the stand-in crosses at once, waits for its trade and returns the trade number.</summary>
-        private long Trade(string client, string buyOrSell, long qty)
+        private long Trade(string client, string buyOrSell, long qty, string scrip = "INFY")
         {
             int before = Trades(client).Length;
-            clsMarketwatch.vots.placeOrder("NSE", "REG", "INFY", "Infosys", qty, qty, buyOrSell == "B" ? 99999m : 0.05m, client, "EOSESS", buyOrSell);
+            clsMarketwatch.vots.placeOrder("NSE", "REG", scrip, scrip, qty, qty, buyOrSell == "B" ? 99999m : 0.05m, client, "EOSESS", buyOrSell);
             AppFixture.WaitFor(() => Trades(client).Length > before);
             return long.Parse((string)Trades(client).Last()["Trade No"]);
         }

@@ -74,9 +74,9 @@ namespace WindowsApplication.Forms.Order
                 scripCode = null;
                 
                 this.KeyDown += new KeyEventHandler(frmOrdersBook_KeyDown);
-                // The owner is cast before the dock check, so a non-dock window whose owner is not
+                // The owner is only used when not docked; a non-dock window whose owner is not
                 // frmVOTSClientver reaches the log and skips the rest of the load.
-                frmVOTSClientver fr = (frmVOTSClientver)this.Owner;
+                frmVOTSClientver fr = this.Owner as frmVOTSClientver;
                 if (!isDock)
                 {
                     scripCode = fr.getCurrentScripCode();

@@ -46,7 +46,7 @@ namespace WindowsApplication.Forms.View
             string scripcode = null;
             // The owner is only read when the window is not docked, so a docked window does not
             // need this owner type.
-            frmVOTSClientver frm = (frmVOTSClientver)this.Owner;
+            frmVOTSClientver frm = this.Owner as frmVOTSClientver;
             if (!isDock)
             {
                 scripcode = frm.getCurrentScripCode();

@@ -113,9 +113,9 @@ namespace WindowsApplication.Forms.View
 
 
 
-            // The owner cast runs even when docked. An owner of another type throws here, and a
-            // null owner only fails later when the undocked branch calls it.
-            frmVOTSClientver pForm = (frmVOTSClientver)this.Owner;
+            // The owner is only used when not docked, so a docked window may have an owner of
+            // another type; an undocked window without the main window as owner fails on the call.
+            frmVOTSClientver pForm = this.Owner as frmVOTSClientver;
 
             if (!isDock)
             {
@@ -135,9 +135,8 @@ namespace WindowsApplication.Forms.View
                 
             }
 
-            // Both flags are forced to true here whatever the branches above chose, so the
-            // single-scrip path in the loop below does not run from this point.
-            doAllScrips = true;
+            // The shared flag is set to true whatever the branches above chose, so the next
+            // window opened (F8) shows every scrip; this window keeps the choice made above.
             clsMarketwatch.doAllScripTrades = true;
 
             Profile.tblColumnProfileDataTable tbl = profile.tblColumnProfile;
